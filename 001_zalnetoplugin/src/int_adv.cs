@@ -480,9 +480,10 @@ namespace zalneto_plugin
 
         /// <summary>
         /// Checks the editor before the file name, so a missing editor is reported even when the
-        /// box is empty; an empty name with an editor set does nothing. Both paths are wrapped in
-        /// double quotes so spaces survive as one token: editor C:\Tools\ed.exe and file D:\my
-        /// batch\pre.bat become Process.Start("\"C:\Tools\ed.exe\"", "\"D:\my batch\pre.bat\"").
+        /// box is empty; an empty name with an editor set does nothing. The editor path is passed as
+        /// it is and the file is wrapped in double quotes so spaces survive as one token: editor
+        /// C:\Tools\ed.exe and file D:\my batch\pre.bat become
+        /// Process.Start("C:\Tools\ed.exe", "\"D:\my batch\pre.bat\"").
         /// </summary>
         private void edit_textfile(string name)
         {
@@ -494,8 +495,7 @@ namespace zalneto_plugin
             }
             else if (!string.IsNullOrEmpty(name))
             {
-                str2 = "\"" + this.texted;
-                str2 = str2 + "\"";
+                str2 = this.texted;
                 arguments = "\"" + name;
                 arguments = arguments + "\"";
                 // Starts the editor and returns at once without waiting for it; an exception from

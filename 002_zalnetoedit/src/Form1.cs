@@ -16,6 +16,7 @@ namespace zalneto_edit
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Windows.Forms;
+    using FS10Material = Module1.material;
 
     public partial class Form1 : System.Windows.Forms.Form
     {
