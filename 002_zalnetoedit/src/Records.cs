@@ -115,7 +115,8 @@ namespace zalneto_edit
     public unsafe struct fs_exit
     {
         [FieldOffset(0)] public int number;
-        [FieldOffset(4)] public fixed sbyte ip_name[1024];
+        [FieldOffset(4)] public fixed sbyte identifier[1024];
+        [FieldOffset(4)] public sbyte ip_name;
         [FieldOffset(1028)] public vector3 position;
         [FieldOffset(1040)] public float speed;
         [FieldOffset(1044)] public int type;
