@@ -719,7 +719,7 @@ namespace zalneto_edit
 
         /// <summary>
         /// Cancel for weight stations: unlocks the list and File menu, blanks the boxes, calls
-        /// gui_set_material with the selected row, then rebuilds the list and reselects
+        /// gui_set_station with the selected row, then rebuilds the list and reselects
         /// last_station_edited. Nothing is written to station_cache.
         /// </summary>
         private void button50_Click_1(object sender, System.EventArgs e)
@@ -731,7 +731,7 @@ namespace zalneto_edit
 
             gui_clear_station();
 
-            gui_set_material(listWeights.SelectedIndex);
+            gui_set_station(listWeights.SelectedIndex);
 
             clear_station_list();
 
@@ -1137,8 +1137,8 @@ namespace zalneto_edit
 
         /// <summary>
         /// Cancel for fuel editing: unlocks the list and File menu, blanks the boxes, calls
-        /// gui_set_tank with listFuel.SelectedIndex, rebuilds the list and clears tank_under_edit.
-        /// It writes nothing to tank_cache and reselects no row.
+        /// gui_set_tank with the slot decoded from the selected row, rebuilds the list and clears
+        /// tank_under_edit. It writes nothing to tank_cache and reselects no row.
         /// </summary>
         private void button63_Click(object sender, System.EventArgs e)
         {
@@ -1149,7 +1149,8 @@ namespace zalneto_edit
 
             gui_clear_tank();
 
-            gui_set_tank(listFuel.SelectedIndex);
+            if (listFuel.SelectedIndex != -1)
+                gui_set_tank(tank_name_decode(listFuel.SelectedItem.ToString()));
 
             clear_tank_list();
             set_tank_list();
@@ -1570,9 +1571,9 @@ namespace zalneto_edit
                 return;
 
 
-            // Remembered as the edited index and later compared with the type chosen in
-            // comboBallastType when the edit is committed.
-            last_ballast_edited = listBallast.SelectedIndex;
+            // Remembered as the edited slot, decoded from the row text as for fuel, and later
+            // compared with the type chosen in comboBallastType when the edit is committed.
+            last_ballast_edited = ballast_name_decode(listBallast.SelectedItem.ToString());
 
             fileToolStripMenuItem.Enabled = false;
             panelBallastEdit.Enabled = true;
@@ -1592,15 +1593,19 @@ namespace zalneto_edit
         private void listBallast_SelectedIndexChanged(object sender, System.EventArgs e)
         {
 
-            // The list position is passed straight to gui_set_ballast; the row text is not decoded
-            // here.
-            gui_set_ballast(listBallast.SelectedIndex);
+            // As for fuel, the row text is decoded into the ballast_cache slot, because rows list
+            // only the enabled slots.
+            if (listBallast.SelectedIndex == -1)
+                return;
+
+            gui_set_ballast(ballast_name_decode(listBallast.SelectedItem.ToString()));
 
         }
 
         /// <summary>
-        /// Cancel for ballast editing: blanks the boxes and refills them from the selected row,
-        /// then rebuilds the list. Nothing is written to ballast_cache and no row is reselected.
+        /// Cancel for ballast editing: blanks the boxes and refills them from the slot decoded from
+        /// the selected row, then rebuilds the list. Nothing is written to ballast_cache and no
+        /// row is reselected.
         /// </summary>
         private void button73_Click(object sender, System.EventArgs e)
         {
@@ -1610,7 +1615,8 @@ namespace zalneto_edit
 
             gui_clear_ballast();
 
-            gui_set_ballast(listBallast.SelectedIndex);
+            if (listBallast.SelectedIndex != -1)
+                gui_set_ballast(ballast_name_decode(listBallast.SelectedItem.ToString()));
 
 
             clear_ballast_list();
