@@ -322,6 +322,7 @@ namespace modeldef_edit {
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Size = new global::System.Drawing.Size(176, 22);
             this.toolStripMenuItem3.Text = "&Duplicate";
+            this.toolStripMenuItem3.Click += new global::System.EventHandler(this.button9_Click);
             // 
             // removeToolStripMenuItem
             // 

@@ -2135,8 +2135,9 @@ namespace modeldef_edit
         }
 
         /// <summary>
-        /// Starts the text editor set in settings, with the file as its argument. Both are wrapped
-        /// in double quotes so paths with spaces stay in one piece.
+        /// Starts the text editor set in settings, with the file as its argument. The file is wrapped
+        /// in double quotes so a path with spaces stays in one piece; the editor path is passed as
+        /// is, since Process.Start takes it whole as the program to run.
         /// </summary>
         private void edit_textfile(string name)
         {
@@ -2147,9 +2148,9 @@ namespace modeldef_edit
 
             if (String.IsNullOrEmpty(this.mysettings.get_textTexted()) == true) MessageBox.Show("You have not defined a text editor to use!","Failed to edit file");
             else if(String.IsNullOrEmpty(name) == false) {
-                // The executable path is quoted before being passed to Process.Start.
-                exepath = "\"" + this.mysettings.get_textTexted();
-                exepath += "\"";
+                // The executable path is passed unquoted: Process.Start looks for a file named
+                // exactly as given, so quotes around it would become part of the name.
+                exepath = this.mysettings.get_textTexted();
 
                 args = "\"" + name;
                 args += "\"";
