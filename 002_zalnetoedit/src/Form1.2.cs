@@ -963,8 +963,8 @@ namespace zalneto_edit
 
         /// <summary>
         /// Leaves camera edit mode without storing the editor values. The list panel that is
-        /// re-enabled depends on using_vc_cam, but the reload and rebuild below always use
-        /// camera_cache, num_active_cameras and listCameras.
+        /// re-enabled, and the cache, count and list that the editor is reloaded from and rebuilt,
+        /// depend on using_vc_cam, as in button34_Click.
         /// </summary>
         private unsafe void button36_Click(object sender, EventArgs e)
         {
@@ -978,14 +978,22 @@ namespace zalneto_edit
             this.button36.Hide();
 
             gui_clear_camera();
-            gui_set_camera(Module1.camera_cache, this.listCameras.SelectedIndex, Module1.num_active_cameras);
-
-
-            clear_camera_list();
-            set_camera_list();
-
-            if (last_camera_edited != -1)
-                this.listCameras.SelectedIndex = last_camera_edited;
+            if (Module1.using_vc_cam != 0)
+            {
+                gui_set_camera(Module1.vccamera_cache, this.listVCCameras.SelectedIndex, Module1.num_active_vccameras);
+                clear_vccamera_list();
+                set_vccamera_list();
+                if (last_vccamera_edited != -1)
+                    this.listVCCameras.SelectedIndex = last_vccamera_edited;
+            }
+            else
+            {
+                gui_set_camera(Module1.camera_cache, this.listCameras.SelectedIndex, Module1.num_active_cameras);
+                clear_camera_list();
+                set_camera_list();
+                if (last_camera_edited != -1)
+                    this.listCameras.SelectedIndex = last_camera_edited;
+            }
             camera_under_edit = 0;
         }
 
