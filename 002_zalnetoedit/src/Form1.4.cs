@@ -742,8 +742,7 @@ namespace zalneto_edit
             while (Module1.check_exit_exists(n, -1) != 0)
                 n++;
             Module1.aed(Module1.exit_cache + i);
-            // The name is the C string at byte 4, reached by offset as set_exit_list reads it.
-            Module1.string_to_c(name, (sbyte*)((byte*)Module1.exit_cache + i * 1048 + 4));
+            Module1.string_to_c(name, Module1.exit_cache[i].identifier);
             Module1.exit_cache[i].number = n;
             Module1.num_active_exits = i + 1;
         }

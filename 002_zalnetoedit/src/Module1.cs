@@ -366,20 +366,11 @@ namespace zalneto_edit
             num_active_stations = n;
         }
 
-        /// <summary>
-        /// An exit's name is its ip_name, the C string at byte 4; it is reached by that offset, as
-        /// set_exit_list and gui_set_exit read it.
-        /// </summary>
-        private static sbyte* exit_name(fs_exit* p)
-        {
-            return (sbyte*)((byte*)p + 4);
-        }
-
         public static void pack_exits()
         {
             int i, n = 0;
             for (i = 0; i < num_active_exits; i++)
-                if (*exit_name(&exit_cache[i]) != 0)
+                if (exit_cache[i].ip_name != 0)
                     exit_cache[n++] = exit_cache[i];
             for (i = n; i < num_active_exits; i++)
                 aed(&exit_cache[i]);
@@ -843,7 +834,7 @@ namespace zalneto_edit
         private static void exit_values(kfg_io io, fs_exit* p)
         {
             io.int_value("number", &p->number);
-            io.string_value("ip_name", exit_name(p), 1024);
+            io.string_value("ip_name", p->identifier, 1024);
             io.vector_value("position", &p->position);
             io.float_value("speed", &p->speed);
             io.int_value("type", &p->type);
