@@ -319,8 +319,8 @@ namespace zalneto_edit
 		}
 		
 		/// <summary>
-		/// The dialog opens at the last path used, and the chosen path is remembered for the next
-		/// import. The project summary is shown only when the user confirms a file.
+		/// The dialog opens at the open file's path; the chosen file is imported and open_path, where
+		/// File > Save writes, is left as it is. The project summary is shown only when the user confirms a file.
 		/// </summary>
 		void referencePartsToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
@@ -331,8 +331,7 @@ namespace zalneto_edit
 			openFileDialog1.Title = "Select an X file to import/merge parts from";
 			openFileDialog1.FileName = open_path;
 			if(DialogResult.OK == openFileDialog1.ShowDialog()) {
-				open_path = openFileDialog1.FileName;
-				import_from_x(open_path);
+				import_from_x(openFileDialog1.FileName);
 				project_summary.ShowDialog();
 			}
 			
@@ -346,8 +345,7 @@ namespace zalneto_edit
 			openFileDialog1.Title = "Select an X file to import/merge materials from";
 			openFileDialog1.FileName = open_path;
 			if(DialogResult.OK == openFileDialog1.ShowDialog()) {
-				open_path = openFileDialog1.FileName;
-				material_import_from_x(open_path);
+				material_import_from_x(openFileDialog1.FileName);
 				project_summary.ShowDialog();
 			}
 		}

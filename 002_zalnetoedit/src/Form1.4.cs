@@ -161,19 +161,6 @@ namespace zalneto_edit
             this.checkTransition.Checked = pc->transition != 0;
             this.checkMomentumeffect.Checked = pc->momentum_effect != 0;
             this.checkCyclehidden.Checked = pc->cycle_hidden != 0;
-            // Repeats the enable rules of the four CheckedChanged handlers, as load_cfg_file does
-            // for the global environment box, because gui_clear_camera disabled these inputs and
-            // a handler runs only when its check state actually changes.
-            this.textSmoothzoomtime.Enabled = this.checkAllowzoom.Checked;
-            this.textInitialzoom.Enabled = this.checkAllowzoom.Checked;
-            this.textZoompanscalar.Enabled = this.checkAllowzoom.Checked;
-            this.textXyzAccel.Enabled = this.checkXyzadjust.Checked;
-            this.textAdjustrate.Enabled = this.checkXyzadjust.Checked;
-            this.textPitchpanrate.Enabled = this.checkAllowpbhadjust.Checked;
-            this.textHeadingpanrate.Enabled = this.checkAllowpbhadjust.Checked;
-            this.textPanaccel.Enabled = this.checkAllowpbhadjust.Checked;
-            this.comboTargetcategory.Enabled = this.checkInstancebased.Checked;
-            this.textCycleradius.Enabled = this.checkInstancebased.Checked;
         }
 
         /// <summary>

@@ -434,6 +434,8 @@ namespace tests002
                 "// part: _smoke_left (root", "// part: _stationload_pilot (root", "// part: _fueltank_LEFT_MAIN (root",
                 "// part: _ballast_CENTER2 (root", "\tTextureFilename {", "\t\"wing.bmp\";", "}",
                 "\tTextureFilename {", "\t\"body.dds\";", "}" });
+            string kfg = Tmp("plane1.kfg"), xtext = File.ReadAllText(x);
+            M("saveAsToolStripMenuItem_Click", kfg + "|Save");
             // A second import adds nothing already there.
             for (int i = 0; i < 2; i++)
             {
@@ -453,6 +455,11 @@ namespace tests002
             Lb("listMaterials").SelectedIndex = 1;
             Assert.AreEqual("wing.bmp", Tb("textDiffuseMap").Text);
             Assert.AreEqual(1, G<int>("file_loaded"));
+            // File > Save writes the open .kfg, not the imported .x.
+            Assert.AreEqual(kfg, G<string>("open_path"));
+            H("saveToolStripMenuItem_Click");
+            Assert.AreEqual(xtext, File.ReadAllText(x));
+            StringAssert.Contains("wing.bmp", File.ReadAllText(kfg));
         }
 
         [Test]
