@@ -1336,9 +1336,9 @@ namespace modeldef_edit
 
 
                 // Check for pre-existing nodes
-                pathname = String.Format("/ModelInfo/Animation[@name='{0}']", textAnimName.Text);
-                // Looks up by the name now in the field, so an existing Animation with that name
-                // is replaced.
+                pathname = String.Format("/ModelInfo/Animation[@name='{0}']", editing_name);
+                // Looks up by the name the part had when the edit began, so a renamed part's
+                // Animation is replaced; a new part's placeholder name matches none.
                 current = modeldef.SelectSingleNode(pathname);
 
                 if (current != null)
@@ -1402,9 +1402,9 @@ namespace modeldef_edit
                 }
 
                 pathname = null;
-                // An existing PartInfo is matched by its Name child text, using the name read from
-                // the typed XML.
-                pathname = String.Format("/ModelInfo/PartInfo[Name='{0}']", extract_name_from_partinfo(richTextBox1.Text));
+                // An existing PartInfo is matched by its Name child text, using the name the part
+                // had when the edit began.
+                pathname = String.Format("/ModelInfo/PartInfo[Name='{0}']", editing_name);
 
                 replace = modeldef.SelectSingleNode(pathname);
 

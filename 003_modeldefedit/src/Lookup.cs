@@ -367,6 +367,7 @@ namespace modeldef_edit
             lookup_load(helpids, "helpids.txt");
             lookup_load(units, "units.txt");
 
+            comboListTypes.Items.Clear();
             comboListTypes.Items.Add("Variables");
             comboListTypes.Items.Add("Event IDs");
             comboListTypes.Items.Add("Help IDs");

@@ -95,6 +95,17 @@ namespace tests003
 			H.Click(f, "button4_Click");
 			Assert.AreEqual("100", Node("/ModelInfo/Animation[@name='l_aileron']").GetAttribute("length"));
 			Assert.IsTrue(Ctl<Panel>("panelList").Enabled);
+
+			// A rename replaces both blocks: one of each under the new name, none under the old.
+			Edit("c_gear");
+			Ctl<TextBox>("textAnimName").Text = "gear_c";
+			Rtb.Text = Rtb.Text.Replace("<Name>c_gear</Name>", "<Name>gear_c</Name>");
+			H.Modal(() => H.Click(f, "button5_Click"));
+			Assert.IsEmpty(H.Said);
+			XmlDocument doc = Ctl<XmlDocument>("modeldef");
+			Assert.AreEqual(0, doc.SelectNodes("/ModelInfo/*[@name='c_gear' or Name='c_gear']").Count);
+			Assert.AreEqual(1, doc.SelectNodes("/ModelInfo/Animation[@name='gear_c']").Count);
+			Assert.AreEqual(1, doc.SelectNodes("/ModelInfo/PartInfo[Name='gear_c']").Count);
 		}
 
 		[Test]
@@ -342,8 +353,10 @@ namespace tests003
 			StringAssert.StartsWith("Name Lookup Tool Error|Could not load the file", H.Said[0]);
 			Assert.AreEqual("<Units>percent over 100</Units>", Rtb.Text);
 
-			H.Modal(() => H.Call(f, "spawn_lookup"), H.Ok, H.Ok, H.Ok, H.Ok, d => d.Close());
+			int types = 0;
+			H.Modal(() => H.Call(f, "spawn_lookup"), H.Ok, H.Ok, H.Ok, H.Ok, d => { types = H.C<ComboBox>(d, "comboListTypes").Items.Count; d.Close(); });
 			Assert.AreEqual("<Units>percent over 100</Units>", Rtb.Text);
+			Assert.AreEqual(4, types);
 		}
 
 		[Test]
