@@ -549,22 +549,12 @@ namespace zalneto_edit
         /// </summary>
         private int tank_name_decode(string name)
         {
-            for (var i = 0; i < this.comboTankType.Items.Count; i++)
-            {
-                if (this.comboTankType.Items[i].ToString() == name)
-                    return i;
-            }
-            return -1;
+            return this.comboTankType.Items.IndexOf(name);
         }
 
         private int ballast_name_decode(string name)
         {
-            for (var i = 0; i < this.comboBallastType.Items.Count; i++)
-            {
-                if (this.comboBallastType.Items[i].ToString() == name)
-                    return i;
-            }
-            return -1;
+            return this.comboBallastType.Items.IndexOf(name);
         }
 
         /// <summary>

@@ -19,8 +19,6 @@ namespace zalneto_edit
             //
             InitializeComponent();
 
-            Module1.init_caches();
-
             guid_gen = new guidgen();
             dynamic_calc = new DynamicCalc();
             unit_convert = new unitconvert();
@@ -30,25 +28,9 @@ namespace zalneto_edit
             // import_from_x matches the model file's lines against these part markers.
             init_partname_list();
 
-            set_window_title(open_path);
-
-            gui_clear_material();
-            gui_clear_model();
-            gui_clear_camera();
-            gui_clear_gear();
-            gui_clear_contact();
-            gui_clear_station();
-            gui_clear_exit();
-            gui_clear_tank();
-            gui_clear_smoke();
-            gui_clear_ballast();
-            // The global contact controls show Module1's unset values (gear system 4, extension
-            // 0) rather than gui_clear_globalcontact's first entries.
-            gui_set_globalcontact();
-
-            // The combo and check handlers above mark the file as changed; an empty editor has
-            // nothing to lose.
-            file_loaded = 0;
+            // Readies the caches and puts every tab into the state of an empty file; file_loaded
+            // stays 0, as an empty editor has nothing to lose.
+            cleanall();
         }
 
         private void Form1_Load(object sender, EventArgs e)

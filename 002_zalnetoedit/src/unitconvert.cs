@@ -176,10 +176,6 @@ namespace zalneto_edit
             double value;
 
             this.textResult.Text = "";
-            if (String.IsNullOrEmpty(this.textValue.Text))
-            {
-                return;
-            }
             if (!Double.TryParse(this.textValue.Text, out value))
             {
                 return;

@@ -22,7 +22,6 @@ namespace modeldef_edit
 
             fixed (sbyte* b = retbox)
             {
-                b[0] = 0;
                 lookup_form.MyShowDialog(b);
                 s = c_to_string(b);
             }
