@@ -498,9 +498,16 @@ namespace zalneto_plugin
                 str2 = this.texted;
                 arguments = "\"" + name;
                 arguments = arguments + "\"";
-                // Starts the editor and returns at once without waiting for it; an exception from
-                // a failed start is not caught here and reaches the calling click handler.
-                Process.Start(str2, arguments);
+                // Starts the editor and returns at once without waiting for it; an editor that
+                // is missing or cannot start is reported.
+                try
+                {
+                    Process.Start(str2, arguments);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Could not start the text editor " + str2, "Failed to edit file");
+                }
             }
         }
 
@@ -585,10 +592,11 @@ namespace zalneto_plugin
             this.openFileDialog1.Title = "Interior model pre-build batch file";
             this.openFileDialog1.FileName = "";
             // The dialog opens in the folder of the current path: C:\build\pre.bat gives C:\build.
-            // A bare file name gives an empty directory, and the dialog uses its default folder.
+            // A bare file name, or text no path may hold, gives an empty directory, and the dialog
+            // uses its default folder.
             if (!string.IsNullOrEmpty(this.textIntPreBatch.Text))
             {
-                this.openFileDialog1.InitialDirectory = System.IO.Path.GetDirectoryName(this.textIntPreBatch.Text);
+                this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textIntPreBatch.Text);
             }
             else
             {
@@ -615,7 +623,7 @@ namespace zalneto_plugin
             this.openFileDialog1.FileName = "";
             if (!string.IsNullOrEmpty(this.textIntPostBatch.Text))
             {
-                this.openFileDialog1.InitialDirectory = System.IO.Path.GetDirectoryName(this.textIntPostBatch.Text);
+                this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textIntPostBatch.Text);
             }
             else
             {
@@ -705,7 +713,7 @@ namespace zalneto_plugin
             this.openFileDialog1.FileName = "";
             if (!string.IsNullOrEmpty(this.textIntMidBatch.Text))
             {
-                this.openFileDialog1.InitialDirectory = System.IO.Path.GetDirectoryName(this.textIntMidBatch.Text);
+                this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textIntMidBatch.Text);
             }
             else
             {
@@ -737,7 +745,7 @@ namespace zalneto_plugin
             this.openFileDialog1.FileName = "";
             if (!string.IsNullOrEmpty(this.textZalneToLog.Text))
             {
-                this.openFileDialog1.InitialDirectory = System.IO.Path.GetDirectoryName(this.textZalneToLog.Text);
+                this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textZalneToLog.Text);
             }
             else
             {
@@ -763,7 +771,7 @@ namespace zalneto_plugin
             this.openFileDialog1.FileName = "";
             if (!string.IsNullOrEmpty(this.textXtoMDLLog.Text))
             {
-                this.openFileDialog1.InitialDirectory = System.IO.Path.GetDirectoryName(this.textXtoMDLLog.Text);
+                this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textXtoMDLLog.Text);
             }
             else
             {

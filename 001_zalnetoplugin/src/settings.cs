@@ -512,6 +512,23 @@ namespace zalneto_plugin
 		}
 		
 		/// <summary>
+		/// The folder a Browse dialog starts in: the directory of the box's path, or "" (the
+		/// dialog's default folder) when the text holds characters no path may, such as a pasted
+		/// quoted path. int_adv's Browse buttons use it too.
+		/// </summary>
+		internal static string browse_folder(string path)
+		{
+			try
+			{
+				return Path.GetDirectoryName(path);
+			}
+			catch (ArgumentException)
+			{
+				return "";
+			}
+		}
+
+		/// <summary>
 		/// Suggests XToMdl.exe as the file name and keeps only an existing file, because
 		/// CheckFileExists is set.
 		/// </summary>
@@ -527,7 +544,7 @@ namespace zalneto_plugin
 			// "" so that a folder left by another handler is not reused.
 			if (!String.IsNullOrEmpty(this.textXtoMdl.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textXtoMdl.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textXtoMdl.Text);
 			}
 			else
 			{
@@ -552,7 +569,7 @@ namespace zalneto_plugin
 			this.openFileDialog1.Title = "ZalneTo location";
 			if (!String.IsNullOrEmpty(this.textZalneto.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textZalneto.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textZalneto.Text);
 			}
 			else
 			{
@@ -579,7 +596,7 @@ namespace zalneto_plugin
 			this.openFileDialog1.Title = "FSDS location";
 			if (!String.IsNullOrEmpty(this.textFsds.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textFsds.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textFsds.Text);
 			}
 			else
 			{
@@ -602,9 +619,10 @@ namespace zalneto_plugin
 			this.openFileDialog1.ReadOnlyChecked = true;
 			this.openFileDialog1.CheckFileExists = true;
 			this.openFileDialog1.Title = "Text editor to use";
+			this.openFileDialog1.FileName = "";
 			if (!String.IsNullOrEmpty(this.textTexted.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textTexted.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textTexted.Text);
 			}
 			else
 			{
@@ -630,7 +648,7 @@ namespace zalneto_plugin
 			this.openFileDialog1.Title = "Location of ZalneTo.exe";
 			if (!String.IsNullOrEmpty(this.textFsdsxedit.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textFsdsxedit.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textFsdsxedit.Text);
 			}
 			else
 			{
@@ -682,7 +700,7 @@ namespace zalneto_plugin
 			this.openFileDialog1.Title = "Modeldef_Edit location";
 			if (!String.IsNullOrEmpty(this.textModelDefEdit.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textModelDefEdit.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textModelDefEdit.Text);
 			}
 			else
 			{
@@ -706,7 +724,7 @@ namespace zalneto_plugin
 			this.openFileDialog1.Title = "DrawCallMonitor location";
 			if (!String.IsNullOrEmpty(this.textDrawCallMonitor.Text))
 			{
-				this.openFileDialog1.InitialDirectory = Path.GetDirectoryName(this.textDrawCallMonitor.Text);
+				this.openFileDialog1.InitialDirectory = settings.browse_folder(this.textDrawCallMonitor.Text);
 			}
 			else
 			{

@@ -78,7 +78,7 @@ namespace tests001
 		}
 
 		[Test]
-		public void IntAdv_EditWithoutEditorShowsAMessage()
+		public void IntAdv_EditWithoutAWorkingEditorShowsAMessage()
 		{
 			using (int_adv a = new int_adv())
 			{
@@ -86,6 +86,10 @@ namespace tests001
 				a.SetPreBatch("pre.bat");
 				string caption = null;
 				Timer t = CloseWhenShown(delegate(Form f) { caption = f.Text; f.Close(); });
+				Call(a, "button6_Click");
+				Assert.AreEqual("Failed to edit file", caption);
+				a.SetTexted("/nonexistent/editor");
+				caption = null;
 				Call(a, "button6_Click");
 				t.Stop();
 				Assert.AreEqual("Failed to edit file", caption);
