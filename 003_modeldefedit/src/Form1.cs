@@ -2154,7 +2154,14 @@ namespace modeldef_edit
 
                 args = "\"" + name;
                 args += "\"";
-                System.Diagnostics.Process.Start(exepath, args);
+                try
+                {
+                    System.Diagnostics.Process.Start(exepath, args);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Could not start the text editor " + exepath, "Failed to edit file");
+                }
             }
         }
 

@@ -318,9 +318,18 @@ namespace modeldef_edit
         private void button1_Click(object sender, EventArgs e)
         {
             // Starts browsing in the folder of the current editor path, for example C:\Tools for
-            // C:\Tools\ed.exe; an empty box keeps the previous initial directory.
+            // C:\Tools\ed.exe; an empty box, or text no path may hold (a pasted quoted path), keeps
+            // the previous initial directory.
             if (!String.IsNullOrEmpty(textTextEd.Text))
-                openFileDialog1.InitialDirectory = Path.GetDirectoryName(textTextEd.Text);
+            {
+                try
+                {
+                    openFileDialog1.InitialDirectory = Path.GetDirectoryName(textTextEd.Text);
+                }
+                catch (ArgumentException)
+                {
+                }
+            }
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 textTextEd.Text = openFileDialog1.FileName;
