@@ -149,9 +149,11 @@ namespace zalneto_edit
 				return;
 			}
 
-			// Convert.ToInt32 throws FormatException for non-numeric text, so only digits reach
-			// the uniqueness check.
-			number = Convert.ToInt32(textContactNumber.Text);
+			// Only a whole number within the Int32 range reaches the uniqueness check.
+			if(!Int32.TryParse(textContactNumber.Text, out number)) {
+				MessageBox.Show("The number field must hold a whole number - please set it","Could not set this contact point",MessageBoxButtons.OK);
+				return;
+			}
 			
 			if(Module1.check_contact_exists(number,listContact.SelectedIndex) != 0) {
 				sss = "A contact point with this number already exists. Please select a unique number.";

@@ -532,12 +532,19 @@ namespace zalneto_edit
             else
             {
 
-                // Only the blank case is screened. Any other text must parse as an Int32, because
-                // Int32.Parse throws FormatException for non-numeric text and OverflowException
-                // for values beyond Int32 range.
-                Int32 newnumbers = Int32.Parse(textGearNumber.Text);
+                // Text that is not a whole number within the Int32 range is refused as a blank
+                // box is, and the panel stays in edit mode.
+                Int32 newnumbers;
 
-                if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
+                if (!Int32.TryParse(textGearNumber.Text, out newnumbers))
+                {
+
+                    MessageBox.Show("The number field must hold a whole number - please set it",
+                        "Could not set this gear point", MessageBoxButtons.OK);
+
+                }
+
+                else if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
                 {
 
                     s = "A gear point with this number already exists. Please select a unique number.";
@@ -663,7 +670,7 @@ namespace zalneto_edit
         }
 
         /// <summary>
-        /// Set button for weight stations: the same blank check, Int32.Parse precondition and
+        /// Set button for weight stations: the same blank and whole-number checks and
         /// uniqueness test as the gear set, here using check_weight_exists.
         /// </summary>
         private void button47_Click_1(object sender, System.EventArgs e)
@@ -683,9 +690,17 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers = Int32.Parse(textWeightNumber.Text);
+                Int32 newnumbers;
 
-                if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
+                if (!Int32.TryParse(textWeightNumber.Text, out newnumbers))
+                {
+
+                    MessageBox.Show("The number field must hold a whole number - please set it",
+                        "Could not set this weight station", MessageBoxButtons.OK);
+
+                }
+
+                else if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
                 {
 
                     s = "An weight station with this number already exists. Please select a unique number.";
@@ -922,7 +937,7 @@ namespace zalneto_edit
         }
 
         /// <summary>
-        /// Set button for exits: the same blank check and Int32.Parse precondition as gears, with
+        /// Set button for exits: the same blank and whole-number checks as gears, with
         /// uniqueness tested by check_exit_exists.
         /// </summary>
         private void button57_Click(object sender, System.EventArgs e)
@@ -943,9 +958,17 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers = Int32.Parse(textExitNumber.Text);
+                Int32 newnumbers;
 
-                if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
+                if (!Int32.TryParse(textExitNumber.Text, out newnumbers))
+                {
+
+                    MessageBox.Show("The number field must hold a whole number - please set it",
+                        "Could not set this exit", MessageBoxButtons.OK);
+
+                }
+
+                else if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
                 {
 
                     s = "An exit with this number already exists. Please select a unique number.";
@@ -1360,7 +1383,7 @@ namespace zalneto_edit
         }
 
         /// <summary>
-        /// Set button for smoke emitters: the same blank check and Int32.Parse precondition as
+        /// Set button for smoke emitters: the same blank and whole-number checks as
         /// gears, with uniqueness tested by check_smoke_exists.
         /// </summary>
         private void button67_Click(object sender, System.EventArgs e)
@@ -1380,9 +1403,17 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers = Int32.Parse(textSmokeNumber.Text);
+                Int32 newnumbers;
 
-                if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
+                if (!Int32.TryParse(textSmokeNumber.Text, out newnumbers))
+                {
+
+                    MessageBox.Show("The number field must hold a whole number - please set it",
+                        "Could not set this smoke emitter", MessageBoxButtons.OK);
+
+                }
+
+                else if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
                 {
 
                     s = "A smoke emitter with this number already exists. Please select a unique number.";

@@ -319,9 +319,11 @@ namespace tests002
             list.SelectedIndex = 1;
             Assert.AreNotEqual(first, Tb(number).Text);
 
-            // A blank or taken number is refused and the edit stays open.
+            // A blank, non-numeric or taken number is refused and the edit stays open.
             H(edit);
             Tb(number).Text = "";
+            StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
+            Tb(number).Text = "1a";
             StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
             Tb(number).Text = first;
             StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
