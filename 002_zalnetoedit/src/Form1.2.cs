@@ -1065,9 +1065,14 @@ namespace zalneto_edit
                     System.Windows.Forms.MessageBoxButtons.OK);
                 return;
             }
-            // Convert.ToInt32 throws FormatException on text such as "1a" and OverflowException
-            // past the Int32 range; neither is caught here.
-            chk_cam_number = Convert.ToInt32(textCamNumber.Text);
+            // Text such as "1a", or a number past the Int32 range, is refused as a blank box is.
+            if (!Int32.TryParse(textCamNumber.Text, out chk_cam_number))
+            {
+                System.Windows.Forms.MessageBox.Show("The number field must hold a whole number - please set it",
+                    "Could not set this camera",
+                    System.Windows.Forms.MessageBoxButtons.OK);
+                return;
+            }
             if (Module1.using_vc_cam != 0)
             {
                 // The VC list's selected index is passed along with the number when using_vc_cam

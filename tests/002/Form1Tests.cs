@@ -239,6 +239,8 @@ namespace tests002
             H("button13");
             Tb("textCamNumber").Text = "";
             Assert.AreEqual("Could not set this camera", M("button34", "OK")[0]);
+            Tb("textCamNumber").Text = "99999999999";
+            Assert.AreEqual("Could not set this camera", M("button34", "OK")[0]);
             Tb("textCamNumber").Text = Module1.camera_cache[0].number.ToString();
             Assert.AreEqual("Could not set this camera", M("button34", "OK")[0]);
             Assert.AreEqual(1, G<int>("camera_under_edit"));
