@@ -900,8 +900,6 @@ namespace zalneto_edit
             gui_clear_gear();
             gui_clear_contact();
             gui_clear_station();
-            // gui_clear_station leaves the number box alone.
-            this.textWeightNumber.Text = "";
             gui_clear_exit();
             gui_clear_tank();
             gui_clear_smoke();

@@ -275,6 +275,7 @@ namespace zalneto_edit
 
         private void gui_clear_station()
         {
+            this.textWeightNumber.Text = "";
             this.textWeightTitle.Text = "";
             this.textWeightWeight.Text = "";
             this.textWeightX.Text = "";
