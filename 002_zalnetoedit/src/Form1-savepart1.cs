@@ -209,8 +209,9 @@ namespace zalneto_edit
 		/// <summary>
 		/// Scans the file line by line. A line containing any name from allnames yields the text
 		/// between its first underscore and "(root", less the character just before "(root". Lines
-		/// missing either marker are skipped, and a line matching several names is added once per
-		/// match. The results are sorted and passed one by one to assign_to_category.
+		/// missing either marker, or with "(root" before or just after the first underscore, are
+		/// skipped, and a line matching several names is added once per match. The results are
+		/// sorted and passed one by one to assign_to_category.
 		/// </summary>
 		void import_from_x(string infile)
 		{
@@ -243,7 +244,7 @@ namespace zalneto_edit
 						//isolate the root-name
 						piv = sss.IndexOf("(root");
 							
-						if((i == -1)||(piv == -1))  {continue; }
+						if((i == -1)||(piv == -1)||(piv - i < 2))  {continue; }
 						
 						
 						if(sss.Contains("gear")) {
