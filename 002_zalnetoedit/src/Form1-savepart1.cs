@@ -303,7 +303,7 @@ namespace zalneto_edit
 			
 			while(sr.Peek() >= 0) {
 				sss = sr.ReadLine();
-				if(sss.Contains("\tTextureFilename")){
+				if(sss.Contains("\tTextureFilename") && sr.Peek() >= 0){
 					tex = sr.ReadLine();
 					buf = tex.Trim(trimChars.ToCharArray());
 					if(items.Contains(buf) == false)
