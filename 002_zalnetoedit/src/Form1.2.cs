@@ -808,15 +808,15 @@ namespace zalneto_edit
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Save is disabled before the prompt, so it stays disabled even if the user cancels.
+            // Save is disabled only once the user confirms, so Cancel leaves it as it was.
             // The prompt appears whether or not file_loaded is set, and file_loaded is not changed
             // here.
-            this.saveToolStripMenuItem.Enabled = false;
             int r;
             r = (int)(System.Windows.Forms.MessageBox.Show("Unsaved changes will be lost. Are you sure?",
                 "Start a new file", System.Windows.Forms.MessageBoxButtons.OKCancel));
             if (r == (int)DialogResult.OK)
             {
+                this.saveToolStripMenuItem.Enabled = false;
                 cleanall();
             }
             else
