@@ -144,6 +144,9 @@ namespace zalneto_edit
 			string sss = null;
 			int number;
 			
+			if(!boxes_hold_numbers("Could not set this contact point",textContactX,textContactY,textContactZ,textContactDamage)) {
+				return;
+			}
 			if(string.IsNullOrEmpty(textContactNumber.Text)) {
 				MessageBox.Show("The number field is blank - please set it","Could not set this contact point",MessageBoxButtons.OK);
 				return;

@@ -437,6 +437,9 @@ namespace zalneto_edit
         /// </summary>
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!boxes_hold_numbers("Could not save the file",
+                textGlobalStaticPitch, textGlobalStaticCGHeight))
+                return;
             mem_set_globalcontact();
 
             this.saveFileDialog1.AddExtension = true;
@@ -719,6 +722,9 @@ namespace zalneto_edit
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!boxes_hold_numbers("Could not save the file",
+                textGlobalStaticPitch, textGlobalStaticCGHeight))
+                return;
             mem_set_globalcontact();
             if (this.checkUseModelShadow.Checked)
                 Module1.ShadowMapReady = 1;
@@ -1053,6 +1059,14 @@ namespace zalneto_edit
         /// </summary>
         private unsafe void button34_Click(object sender, EventArgs e)
         {
+
+            if (!boxes_hold_numbers("Could not set this camera",
+                textChasedistance, textChaseheading, textChasealtitude, textChasetime,
+                textCycleradius, textCamposX, textCamposY, textCamposZ, textCamrotP, textCamrotB,
+                textCamrotH, textFixedlatitude, textFixedlongitude, textFixedaltitude,
+                textInitialzoom, textSmoothzoomtime, textZoompanscalar, textAdjustrate,
+                textXyzAccel, textPitchpanrate, textHeadingpanrate, textPanaccel))
+                return;
 
             int chk_cam_number;
             string confirm;

@@ -517,6 +517,13 @@ namespace zalneto_edit
         private void button48_Click(object sender, System.EventArgs e)
         {
 
+            if (!boxes_hold_numbers("Could not set this gear point",
+                textGearPosX, textGearPosY, textGearPosZ, textGearAirspeedDamage,
+                textGearAirspeedLimit, textGearCompressionRatio, textGearDampingRatio,
+                textGearExtensionTime, textGearImpact, textGearRetractionTime,
+                textGearStaticCompression, textGearSteerAngle, textGearWheelRadius))
+                return;
+
             string s = null;
 
 
@@ -675,6 +682,10 @@ namespace zalneto_edit
         /// </summary>
         private void button47_Click_1(object sender, System.EventArgs e)
         {
+
+            if (!boxes_hold_numbers("Could not set this weight station",
+                textWeightWeight, textWeightX, textWeightY, textWeightZ))
+                return;
 
             string s = null;
 
@@ -943,6 +954,10 @@ namespace zalneto_edit
         private void button57_Click(object sender, System.EventArgs e)
         {
 
+            if (!boxes_hold_numbers("Could not set this exit",
+                textExitSpeed, textExitX, textExitY, textExitZ))
+                return;
+
             string s = null;
 
 
@@ -1192,6 +1207,10 @@ namespace zalneto_edit
         private  unsafe void button62_Click(object sender, System.EventArgs e)
         {
 
+            if (!boxes_hold_numbers("Could not set this fuel tank",
+                textTankUnusable, textTankUsable, textFuelX, textFuelY, textFuelZ))
+                return;
+
             int i, newindex;
 
             string s = null;
@@ -1388,6 +1407,10 @@ namespace zalneto_edit
         /// </summary>
         private void button67_Click(object sender, System.EventArgs e)
         {
+
+            if (!boxes_hold_numbers("Could not set this smoke emitter",
+                textSmokeX, textSmokeY, textSmokeZ))
+                return;
 
             string s = null;
 
@@ -1668,6 +1691,10 @@ namespace zalneto_edit
         /// </summary>
         private unsafe void button72_Click(object sender, System.EventArgs e)
         {
+            if (!boxes_hold_numbers("Could not set this ballast tank",
+                textBallastCapacity, textBallastValve, textBallastX, textBallastY, textBallastZ))
+                return;
+
             int i, newindex; 
 
             string s = null;

@@ -83,6 +83,25 @@ namespace zalneto_edit
         }
 
         /// <summary>
+        /// True when every box is blank or holds a number. Otherwise says which text is not a
+        /// number, under caption, and gives false, so a Set handler returns before it writes
+        /// anything and the panel stays in edit mode.
+        /// </summary>
+        private bool boxes_hold_numbers(string caption, params TextBox[] boxes)
+        {
+            double d;
+            foreach (TextBox box in boxes)
+            {
+                if (!string.IsNullOrEmpty(box.Text) && !double.TryParse(box.Text, out d))
+                {
+                    MessageBox.Show("\"" + box.Text + "\" is not a number - please correct it", caption, MessageBoxButtons.OK);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// The value typed in box, or the unset marker when the box is blank.
         /// </summary>
         private float mem_get_value(TextBox box, float unset)
@@ -592,6 +611,11 @@ namespace zalneto_edit
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {
+            if (!boxes_hold_numbers("Could not set this material",
+                textEnvironmentLevelScale, textDetailScale, textBumpScale,
+                textPrecipitationUseOffset, textSpecularMapPowerScale, textAmbientLightScale,
+                textSpecularBloomFloor, textDiffuseAlpha, textSpecularPower))
+                return;
             this.panelMaterialEdit.Enabled = false;
             this.panelMaterialList.Enabled = true;
             this.fileToolStripMenuItem.Enabled = true;

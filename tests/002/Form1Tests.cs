@@ -178,6 +178,9 @@ namespace tests002
             Assert.AreNotEqual(Color.Transparent, diffuse);
             Assert.AreNotEqual(Color.Transparent, Bt("buttonSetSpecular").BackColor);
             Assert.AreEqual("1.0", Tb("textDiffuseAlpha").Text);
+            Tb("textBumpScale").Text = "high";
+            Assert.AreEqual("Could not set this material", M("button9", "OK")[0]);
+            Tb("textBumpScale").Text = "";
             H("button9");
             Assert.AreEqual(0, G<int>("material_under_edit"));
             Assert.AreEqual(new[] { "material1", "hull" }, Items(list));
@@ -245,6 +248,8 @@ namespace tests002
             Assert.AreEqual("Could not set this camera", M("button34", "OK")[0]);
             Assert.AreEqual(1, G<int>("camera_under_edit"));
             Tb("textCamNumber").Text = "7";
+            Tb("textChasedistance").Text = "far";
+            Assert.AreEqual("Could not set this camera", M("button34", "OK")[0]);
             Tb("textCamTitle").Text = "Tower";
             Tb("textChasedistance").Text = "12.5";
             Ck("checkAllowzoom").Checked = true;
@@ -331,6 +336,8 @@ namespace tests002
             StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
             Assert.IsFalse(G<ToolStripMenuItem>("fileToolStripMenuItem").Enabled);
             Tb(number).Text = "9";
+            Tb(value).Text = "2.5x";
+            StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
             Tb(value).Text = "2.5";
             H(set);
             Assert.IsTrue(G<ToolStripMenuItem>("fileToolStripMenuItem").Enabled);
@@ -362,6 +369,8 @@ namespace tests002
             Assert.AreEqual(new[] { "CENTER1", "CENTER2", "CENTER3" }, Items(list));
             list.SelectedIndex = 2;
             H(edit);
+            Tb(value).Text = "3O";
+            StringAssert.StartsWith("Could not set this", M(set, "OK")[0]);
             Tb(value).Text = "30";
             H(set);
 
@@ -408,6 +417,9 @@ namespace tests002
             Ck("checkUseModelShadow").Checked = true;
             Ck("checkUseMetric").Checked = true;
             Assert.AreEqual(1, Module1.uses_globalcontact);
+            Tb("textGlobalStaticPitch").Text = "steep";
+            Assert.AreEqual("Could not save the file", M("saveAsToolStripMenuItem_Click", "OK")[0]);
+            Tb("textGlobalStaticPitch").Text = "2.5";
             Assert.AreEqual(1, Module1.uses_global_tweaks);
             M("saveAsToolStripMenuItem_Click", p + "|Save");
 
