@@ -213,10 +213,14 @@ namespace modeldef_edit
         /// </summary>
         private void load_xml(string path)
         {
-            // Load the definition
+            // Load the definition into a new document set up like the first: Load empties a
+            // document before it parses, and a file that fails must leave the open one as it was.
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.PreserveWhitespace = true;
             try
             {
-                modeldef.Load(path);
+                doc.Load(path);
             }
             catch (Exception e)
             {
@@ -225,6 +229,7 @@ namespace modeldef_edit
                 return;
             }
 
+            modeldef = doc;
             modeldef_filename = path;
             update_anim_list();
 

@@ -50,6 +50,7 @@ namespace tests003
 			Assert.AreEqual(0, H.Modal(() => Menu("openToolStripMenuItem"), H.FileName(path), H.Ok));
 			StringAssert.StartsWith("Could not load XML document|XML load error in " + path, H.Said[1]);
 			StringAssert.EndsWith("(" + other + ")", f.Text);
+			Assert.IsNotNull(Node("/ModelInfo/Animation[@name='b']"));
 		}
 
 		[Test]
