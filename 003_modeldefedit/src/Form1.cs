@@ -121,7 +121,7 @@ namespace modeldef_edit
             // Each entry is a blank line, then the name, a space and a one-line XML snippet.
             // typeParam2 repeats the name and typeParam is lowercased. Example: a part "Door" with
             // typeParam "AutoPlay,Random" gives typeParam="autoplay,random".
-            string s = String.Format("{0} <?xml version=\"1.0\" encoding=\"utf-8\" ?><ModelInfo><Animation name=\"{1}\" guid=\"{2}\" length=\"{3}\" type=\"{4}\" typeParam2=\"{5}\" typeParam=\"{6}\" /></modelinfo>", name, name, guid, length, type, name, typeparam);
+            string s = String.Format("{0} <?xml version=\"1.0\" encoding=\"utf-8\" ?><ModelInfo><Animation name=\"{1}\" guid=\"{2}\" length=\"{3}\" type=\"{4}\" typeParam2=\"{5}\" typeParam=\"{6}\" /></ModelInfo>", name, name, guid, length, type, name, typeparam);
              writefile.WriteLine(s);
         }
 

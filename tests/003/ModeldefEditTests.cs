@@ -256,7 +256,7 @@ namespace tests003
 			Assert.AreEqual(0, H.Modal(() => Menu("saveasToolStripMenuItem"), H.FileName(other)));
 			Assert.AreEqual(saved, File.ReadAllText(other));
 			StringAssert.EndsWith("(" + other + ")", f.Text);
-			Assert.AreEqual("\nc_gear <?xml version=\"1.0\" encoding=\"utf-8\" ?><ModelInfo><Animation name=\"c_gear\" guid=\"11111111-2222-3333-4444-555555555555\" length=\"200\" type=\"Sim\" typeParam2=\"c_gear\" typeParam=\"autoplay\" /></modelinfo>\n",
+			Assert.AreEqual("\nc_gear <?xml version=\"1.0\" encoding=\"utf-8\" ?><ModelInfo><Animation name=\"c_gear\" guid=\"11111111-2222-3333-4444-555555555555\" length=\"200\" type=\"Sim\" typeParam2=\"c_gear\" typeParam=\"autoplay\" /></ModelInfo>\n",
 				File.ReadAllText(Path.Combine(dir, "partdefsdata.txt")));
 		}
 
