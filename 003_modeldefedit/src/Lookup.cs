@@ -333,6 +333,8 @@ namespace modeldef_edit
         void update_choice_cat()
         {
             listBox1.Items.Clear();
+            // With no category selected, as while listCategories is cleared, the list stays empty.
+            if (listCategories.SelectedItem == null) return;
 
             switch (comboListTypes.SelectedIndex)
             {
