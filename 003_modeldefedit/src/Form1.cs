@@ -560,9 +560,9 @@ namespace modeldef_edit
 
             s = String.Format("<Name>{0}</Name>", newname_root);
 
-            s = old.Replace(s1, s);
-            s = s.Replace(s2, s);
-            s = s.Replace(s3, s);
+            old = old.Replace(s1, s);
+            old = old.Replace(s2, s);
+            s = old.Replace(s3, s);
 
             richTextBox1.Text = s;
          }
@@ -591,9 +591,9 @@ namespace modeldef_edit
 
             s = String.Format("<AnimLength>{0}</AnimLength>", root);
 
-            s = old.Replace(s1, s);
-            s = s.Replace(s2, s);
-            s = s.Replace(s3, s);
+            old = old.Replace(s1, s);
+            old = old.Replace(s2, s);
+            s = old.Replace(s3, s);
 
             richTextBox1.Text = s;
          }
