@@ -254,7 +254,7 @@ namespace modeldef_edit
                 else
                     checkApplyXMLHighlight.Checked = false;
 
-
+                rk.Close();
             }
         }
 
