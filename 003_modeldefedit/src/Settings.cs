@@ -256,6 +256,9 @@ namespace modeldef_edit
 
                 rk.Close();
             }
+            // Setting Checked to the value it already has raises no CheckedChanged, so the folder
+            // controls are set here as well.
+            checkModifyFSDS_CheckedChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
