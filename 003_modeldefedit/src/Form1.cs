@@ -1064,6 +1064,13 @@ namespace modeldef_edit
                     continue;
                 }
 
+                // Beyond ASCII the code page would change the character, so it goes in as \uN with
+                // N a signed 16-bit number, and the ? after it is the fallback that \uc1 skips.
+                if (atxt[index] > 127) {
+                    temp.Append("\\u" + (short)atxt[index] + "?");
+                    continue;
+                }
+
                 temp.Append(atxt[index]);
             }
 
