@@ -411,6 +411,9 @@ namespace tests003
 			H.C<TextBox>(Settings, "textTextEd").Text = "";
 			H.Modal(() => H.Click(f, "button14_Click"), H.Ok);
 			Assert.AreEqual("Failed to edit file|You have not defined a text editor to use!", H.Said[0]);
+			H.C<TextBox>(Settings, "textTextEd").Text = Path.Combine(dir, "missing");
+			H.Modal(() => H.Click(f, "button14_Click"), H.Ok);
+			Assert.AreEqual("Failed to edit file|Could not start the text editor " + Path.Combine(dir, "missing"), H.Said[0]);
 		}
 
 		[Test]
