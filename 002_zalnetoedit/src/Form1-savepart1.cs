@@ -153,8 +153,7 @@ namespace zalneto_edit
 			}
 
 			// Only a whole number within the Int32 range reaches the uniqueness check.
-			if(!Int32.TryParse(textContactNumber.Text, out number)) {
-				MessageBox.Show("The number field must hold a whole number - please set it","Could not set this contact point",MessageBoxButtons.OK);
+			if(!box_holds_whole_number("Could not set this contact point", textContactNumber, out number)) {
 				return;
 			}
 			

@@ -1080,13 +1080,8 @@ namespace zalneto_edit
                 return;
             }
             // Text such as "1a", or a number past the Int32 range, is refused as a blank box is.
-            if (!Int32.TryParse(textCamNumber.Text, out chk_cam_number))
-            {
-                System.Windows.Forms.MessageBox.Show("The number field must hold a whole number - please set it",
-                    "Could not set this camera",
-                    System.Windows.Forms.MessageBoxButtons.OK);
+            if (!box_holds_whole_number("Could not set this camera", textCamNumber, out chk_cam_number))
                 return;
-            }
             if (Module1.using_vc_cam != 0)
             {
                 // The VC list's selected index is passed along with the number when using_vc_cam

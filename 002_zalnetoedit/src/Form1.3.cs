@@ -543,15 +543,10 @@ namespace zalneto_edit
                 // box is, and the panel stays in edit mode.
                 Int32 newnumbers;
 
-                if (!Int32.TryParse(textGearNumber.Text, out newnumbers))
-                {
+                if (!box_holds_whole_number("Could not set this gear point", textGearNumber, out newnumbers))
+                    return;
 
-                    MessageBox.Show("The number field must hold a whole number - please set it",
-                        "Could not set this gear point", MessageBoxButtons.OK);
-
-                }
-
-                else if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
+                if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
                 {
 
                     s = "A gear point with this number already exists. Please select a unique number.";
@@ -703,15 +698,10 @@ namespace zalneto_edit
 
                 Int32 newnumbers;
 
-                if (!Int32.TryParse(textWeightNumber.Text, out newnumbers))
-                {
+                if (!box_holds_whole_number("Could not set this weight station", textWeightNumber, out newnumbers))
+                    return;
 
-                    MessageBox.Show("The number field must hold a whole number - please set it",
-                        "Could not set this weight station", MessageBoxButtons.OK);
-
-                }
-
-                else if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
+                if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
                 {
 
                     s = "An weight station with this number already exists. Please select a unique number.";
@@ -975,15 +965,10 @@ namespace zalneto_edit
 
                 Int32 newnumbers;
 
-                if (!Int32.TryParse(textExitNumber.Text, out newnumbers))
-                {
+                if (!box_holds_whole_number("Could not set this exit", textExitNumber, out newnumbers))
+                    return;
 
-                    MessageBox.Show("The number field must hold a whole number - please set it",
-                        "Could not set this exit", MessageBoxButtons.OK);
-
-                }
-
-                else if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
+                if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
                 {
 
                     s = "An exit with this number already exists. Please select a unique number.";
@@ -1428,15 +1413,10 @@ namespace zalneto_edit
 
                 Int32 newnumbers;
 
-                if (!Int32.TryParse(textSmokeNumber.Text, out newnumbers))
-                {
+                if (!box_holds_whole_number("Could not set this smoke emitter", textSmokeNumber, out newnumbers))
+                    return;
 
-                    MessageBox.Show("The number field must hold a whole number - please set it",
-                        "Could not set this smoke emitter", MessageBoxButtons.OK);
-
-                }
-
-                else if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
+                if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
                 {
 
                     s = "A smoke emitter with this number already exists. Please select a unique number.";

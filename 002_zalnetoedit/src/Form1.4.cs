@@ -102,6 +102,18 @@ namespace zalneto_edit
         }
 
         /// <summary>
+        /// True with the box's number in number when it holds a whole number within the Int32
+        /// range; otherwise says so under caption and gives false, as boxes_hold_numbers does.
+        /// </summary>
+        private bool box_holds_whole_number(string caption, TextBox box, out int number)
+        {
+            if (Int32.TryParse(box.Text, out number))
+                return true;
+            MessageBox.Show("The number field must hold a whole number - please set it", caption, MessageBoxButtons.OK);
+            return false;
+        }
+
+        /// <summary>
         /// The value typed in box, or the unset marker when the box is blank.
         /// </summary>
         private float mem_get_value(TextBox box, float unset)
