@@ -1226,9 +1226,9 @@ namespace zalneto_edit
             fileToolStripMenuItem.Enabled = true;
 
 
-            // Module1.aeg receives a pointer to the entry at last_tank_edited. It runs before
+            // Module1.clear_tank receives a pointer to the entry at last_tank_edited. It runs before
             // mem_set_tank, which is passed the chosen type as its index.
-            Module1.aeg(&(Module1.tank_cache[last_tank_edited]));
+            Module1.clear_tank(&(Module1.tank_cache[last_tank_edited]));
 
             mem_set_tank(newindex);
 
@@ -1704,9 +1704,9 @@ namespace zalneto_edit
             panelBallastEdit.Enabled = false;
             fileToolStripMenuItem.Enabled = true;
 
-            // Module1.aem receives a pointer to the entry at last_ballast_edited before
+            // Module1.clear_ballast receives a pointer to the entry at last_ballast_edited before
             // mem_set_ballast is passed the chosen type as its index.
-            Module1.aem(&(Module1.ballast_cache[last_ballast_edited]));
+            Module1.clear_ballast(&(Module1.ballast_cache[last_ballast_edited]));
 
             mem_set_ballast(newindex);
 

@@ -15,7 +15,6 @@ namespace zalneto_edit
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-    using FS10Material = Module1.material;
 
     public partial class Form1 : System.Windows.Forms.Form
     {
@@ -285,7 +284,7 @@ namespace zalneto_edit
             if (offset >= Module1.num_active_materials)
                 return;
             this.gui_clear_material();
-            FS10Material* pm = Module1.material_cache;
+            Module1.material* pm = Module1.material_cache;
             this.textIdentifier.Text = Module1.c_to_string(pm[offset].identifier);
             this.textDiffuseMap.Text = Module1.c_to_string(pm[offset].diffuse_map);
             this.textSpecularMap.Text = Module1.c_to_string(pm[offset].specular_map);
@@ -685,7 +684,7 @@ namespace zalneto_edit
                 name = unique_name(cache, count, 6588, 4, cache == Module1.vccamera_cache ? "vccamera" : "camera");
             while (Module1.check_camera_exists(cache, n, -1) != 0)
                 n++;
-            Module1.ads(cache + count);
+            Module1.clear_camera(cache + count);
             Module1.string_to_c(name, cache[count].identifier);
             cache[count].number = n;
             // The category and origin presets tabControl1_SelectedIndexChanged gives each tab.
@@ -720,7 +719,7 @@ namespace zalneto_edit
                 name = name.Substring(0, 63);
             while ((gear ? Module1.check_gear_exists(n, -1) : Module1.check_contact_exists(n, -1)) != 0)
                 n++;
-            Module1.adv(cache + count);
+            Module1.clear_contact(cache + count);
             Module1.string_to_c(name, cache[count].identifier);
             cache[count].number = n;
             if (gear)
@@ -738,7 +737,7 @@ namespace zalneto_edit
                 name = unique_name(Module1.station_cache, i, 2068, 4, "station");
             while (Module1.check_weight_exists(n, -1) != 0)
                 n++;
-            Module1.aea(Module1.station_cache + i);
+            Module1.clear_station(Module1.station_cache + i);
             Module1.string_to_c(name, Module1.station_cache[i].identifier);
             Module1.station_cache[i].number = n;
             Module1.num_active_stations = i + 1;
@@ -754,7 +753,7 @@ namespace zalneto_edit
                 name = unique_name(Module1.exit_cache, i, 1048, 4, "exit");
             while (Module1.check_exit_exists(n, -1) != 0)
                 n++;
-            Module1.aed(Module1.exit_cache + i);
+            Module1.clear_exit(Module1.exit_cache + i);
             Module1.string_to_c(name, Module1.exit_cache[i].identifier);
             Module1.exit_cache[i].number = n;
             Module1.num_active_exits = i + 1;
@@ -775,7 +774,7 @@ namespace zalneto_edit
                 name = name.Substring(0, 79);
             while (Module1.check_smoke_exists(n, -1) != 0)
                 n++;
-            Module1.aei(Module1.smoke_cache + i);
+            Module1.clear_smoke(Module1.smoke_cache + i);
             Module1.string_to_c(name, Module1.smoke_cache[i].identifier);
             Module1.smoke_cache[i].number = n;
             Module1.num_active_smoke = i + 1;
@@ -792,7 +791,7 @@ namespace zalneto_edit
                 return;
             if (name == null)
                 name = unique_name(Module1.material_cache, i, 11664, 4, "material");
-            Module1.adr(Module1.material_cache + i);
+            Module1.clear_material(Module1.material_cache + i);
             Module1.string_to_c(name, Module1.material_cache[i].identifier);
             if (diffuse != null)
                 Module1.string_to_c(diffuse, Module1.material_cache[i].diffuse_map);

@@ -16,7 +16,6 @@ namespace zalneto_edit
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Windows.Forms;
-    using FS10Material = Module1.material;
 
     public partial class Form1 : System.Windows.Forms.Form
     {
@@ -617,7 +616,7 @@ namespace zalneto_edit
 
         /// <summary>
         /// Takes the array and its count as arguments, so the same bounds check serves any array of
-        /// 6588-byte camera records. In range, the record address goes to Module1.ads.
+        /// 6588-byte camera records. In range, the record address goes to Module1.clear_camera.
         /// </summary>
         private unsafe void mem_clear_camera(camera* cache, int num_active, int offset)
         {
@@ -625,7 +624,7 @@ namespace zalneto_edit
                 return;
             if (offset >= num_active)
                 return;
-            Module1.ads((camera*)((byte*)cache + offset * 6588));
+            Module1.clear_camera((camera*)((byte*)cache + offset * 6588));
         }
 
         /// <summary>
@@ -729,7 +728,7 @@ namespace zalneto_edit
 
         /// <summary>
         /// Bounds-checks 'offset' against the given count, then hands the address of the 168-byte
-        /// record at that index to Module1.adv.
+        /// record at that index to Module1.clear_contact.
         /// </summary>
         private unsafe void mem_clear_contact(
           contact* cache,
@@ -740,11 +739,11 @@ namespace zalneto_edit
                 return;
             if (offset >= num_active)
                 return;
-            Module1.adv((contact*)((byte*)cache + offset * 168));
+            Module1.clear_contact((contact*)((byte*)cache + offset * 168));
         }
 
         /// <summary>
-        /// Passes smoke record 'offset', at smoke_cache + offset*1120, to Module1.aei when the
+        /// Passes smoke record 'offset', at smoke_cache + offset*1120, to Module1.clear_smoke when the
         /// index is below num_active_smoke.
         /// </summary>
         private unsafe void mem_clear_smoke(int offset)
@@ -753,11 +752,11 @@ namespace zalneto_edit
                 return;
             if (offset >= Module1.num_active_smoke)
                 return;
-            Module1.aei((smoke*)((byte*)Module1.smoke_cache + offset * 1120));
+            Module1.clear_smoke((smoke*)((byte*)Module1.smoke_cache + offset * 1120));
         }
 
         /// <summary>
-        /// Passes ballast record 'offset', at ballast_cache + offset*32, to Module1.aem. Unlike
+        /// Passes ballast record 'offset', at ballast_cache + offset*32, to Module1.clear_ballast. Unlike
         /// gui_set_ballast, this checks the upper bound against num_active_ballast.
         /// </summary>
         private unsafe void mem_clear_ballast(int offset)
@@ -766,11 +765,11 @@ namespace zalneto_edit
                 return;
             if (offset >= Module1.num_active_ballast)
                 return;
-            Module1.aem((ballast*)((byte*)Module1.ballast_cache + offset * 32));
+            Module1.clear_ballast((ballast*)((byte*)Module1.ballast_cache + offset * 32));
         }
 
         /// <summary>
-        /// Passes material record 'offset', at material_cache + offset*11664, to Module1.adr. Index
+        /// Passes material record 'offset', at material_cache + offset*11664, to Module1.clear_material. Index
         /// 1 gives a pointer 11664 bytes in.
         /// </summary>
         private unsafe void mem_clear_material(int offset)
@@ -779,11 +778,11 @@ namespace zalneto_edit
                 return;
             if (offset >= Module1.num_active_materials)
                 return;
-            Module1.adr((FS10Material*)((byte*)Module1.material_cache + offset * 11664));
+            Module1.clear_material((Module1.material*)((byte*)Module1.material_cache + offset * 11664));
         }
 
         /// <summary>
-        /// Passes exit record 'offset', at exit_cache + offset*1048, to Module1.aed when it lies
+        /// Passes exit record 'offset', at exit_cache + offset*1048, to Module1.clear_exit when it lies
         /// within num_active_exits.
         /// </summary>
         private unsafe void mem_clear_exit(int offset)
@@ -792,11 +791,11 @@ namespace zalneto_edit
                 return;
             if (offset >= Module1.num_active_exits)
                 return;
-            Module1.aed((fs_exit*)((byte*)Module1.exit_cache + offset * 1048));
+            Module1.clear_exit((fs_exit*)((byte*)Module1.exit_cache + offset * 1048));
         }
 
         /// <summary>
-        /// Passes station record 'offset', at station_cache + offset*2068, to Module1.aea. Negative
+        /// Passes station record 'offset', at station_cache + offset*2068, to Module1.clear_station. Negative
         /// or too-large indexes return without any call.
         /// </summary>
         private unsafe void mem_clear_station(int offset)
@@ -805,7 +804,7 @@ namespace zalneto_edit
                 return;
             if (offset >= Module1.num_active_stations)
                 return;
-            Module1.aea((weight_station*)((byte*)Module1.station_cache + offset * 2068));
+            Module1.clear_station((weight_station*)((byte*)Module1.station_cache + offset * 2068));
         }
     }
 }

@@ -4,10 +4,10 @@
  * smoke emitters, ballast tanks), allocated once with Marshal.AllocHGlobal at a fixed capacity and
  * addressed as an array of the record structs in Records.cs. A num_active_* count says how many
  * records at the front of a cache are in use; the Form1 files read and write the records in place
- * through pointers. Every record not in use is kept in its unset state, the state the clear
- * routines (ads, adv, aei, aem, adr, aed, aea, aeg) produce and the gui_set_* routines show as
- * blank boxes. Fuel and ballast tanks are different: their caches have one slot per tank type, the
- * slot index being the type, and an enabled flag marks the slots in use.
+ * through pointers. Every record not in use is kept in its unset state, the state the clear_*
+ * routines produce and the gui_set_* routines show as blank boxes. Fuel and ballast tanks are
+ * different: their caches have one slot per tank type, the slot index being the type, and an
+ * enabled flag marks the slots in use.
  * Besides the caches, Module1 keeps the model-wide flags, the global contact values and the list
  * selections, and reads and writes all of it as a .kfg file: plain text with an INI-style section
  * per record and one [global] section, one key=value line per field.
@@ -114,25 +114,25 @@ namespace zalneto_edit
             ballast_cache = (ballast*)alloc(ballast_cache, num_ballast_strings * sizeof(ballast));
 
             for (i = 0; i < max_cameras; i++)
-                ads(&camera_cache[i]);
+                clear_camera(&camera_cache[i]);
             for (i = 0; i < max_vccameras; i++)
-                ads(&vccamera_cache[i]);
+                clear_camera(&vccamera_cache[i]);
             for (i = 0; i < max_materials; i++)
-                adr(&material_cache[i]);
+                clear_material(&material_cache[i]);
             for (i = 0; i < max_gears; i++)
-                adv(&gear_cache[i]);
+                clear_contact(&gear_cache[i]);
             for (i = 0; i < max_contacts; i++)
-                adv(&contact_cache[i]);
+                clear_contact(&contact_cache[i]);
             for (i = 0; i < max_stations; i++)
-                aea(&station_cache[i]);
+                clear_station(&station_cache[i]);
             for (i = 0; i < max_exits; i++)
-                aed(&exit_cache[i]);
+                clear_exit(&exit_cache[i]);
             for (i = 0; i < num_fueltank_strings; i++)
-                aeg(&tank_cache[i]);
+                clear_tank(&tank_cache[i]);
             for (i = 0; i < max_smoke; i++)
-                aei(&smoke_cache[i]);
+                clear_smoke(&smoke_cache[i]);
             for (i = 0; i < num_ballast_strings; i++)
-                aem(&ballast_cache[i]);
+                clear_ballast(&ballast_cache[i]);
 
             num_active_cameras = 0;
             num_active_vccameras = 0;
@@ -197,17 +197,17 @@ namespace zalneto_edit
 
         //--- clear routines: each resets one record to its unset state
 
-        public static void ads(camera* p)
+        public static void clear_camera(camera* p)
         {
             zero(p, sizeof(camera));
         }
 
-        public static void adv(contact* p)
+        public static void clear_contact(contact* p)
         {
             zero(p, sizeof(contact));
         }
 
-        public static void aei(smoke* p)
+        public static void clear_smoke(smoke* p)
         {
             zero(p, sizeof(smoke));
         }
@@ -216,7 +216,7 @@ namespace zalneto_edit
         /// The unset ballast tank is disabled and has type -1, which no slot uses, so the
         /// duplicate-type check in button72_Click never matches it.
         /// </summary>
-        public static void aem(ballast* p)
+        public static void clear_ballast(ballast* p)
         {
             zero(p, sizeof(ballast));
             p->type = -1;
@@ -226,7 +226,7 @@ namespace zalneto_edit
         /// gui_set_material shows -1 as a blank box and a colour of -1 as "(none)", so every float
         /// of the unset material is -1; strings are empty and flags and combo indexes 0.
         /// </summary>
-        public static void adr(material* p)
+        public static void clear_material(material* p)
         {
             zero(p, sizeof(material));
             p->environment_level_scale = -1f;
@@ -249,7 +249,7 @@ namespace zalneto_edit
         /// <summary>
         /// gui_set_exit shows the speed only above -1, so the unset exit has speed -1.
         /// </summary>
-        public static void aed(fs_exit* p)
+        public static void clear_exit(fs_exit* p)
         {
             zero(p, sizeof(fs_exit));
             p->speed = -1f;
@@ -258,16 +258,16 @@ namespace zalneto_edit
         /// <summary>
         /// gui_set_station shows the weight only above -1, so the unset station has weight -1.
         /// </summary>
-        public static void aea(weight_station* p)
+        public static void clear_station(weight_station* p)
         {
             zero(p, sizeof(weight_station));
             p->weight = -1f;
         }
 
         /// <summary>
-        /// Like aem: disabled, type -1, for the duplicate-type check in button62_Click.
+        /// Like clear_ballast: disabled, type -1, for the duplicate-type check in button62_Click.
         /// </summary>
-        public static void aeg(fuel_tank* p)
+        public static void clear_tank(fuel_tank* p)
         {
             zero(p, sizeof(fuel_tank));
             p->type = -1;
@@ -326,7 +326,7 @@ namespace zalneto_edit
                 if (cache[i].name != 0)
                     cache[n++] = cache[i];
             for (i = n; i < count; i++)
-                ads(&cache[i]);
+                clear_camera(&cache[i]);
             return n;
         }
 
@@ -340,7 +340,7 @@ namespace zalneto_edit
                 if (cache[i].name != 0)
                     cache[n++] = cache[i];
             for (i = n; i < count; i++)
-                adv(&cache[i]);
+                clear_contact(&cache[i]);
             return n;
         }
 
@@ -351,7 +351,7 @@ namespace zalneto_edit
                 if (material_cache[i].identifier[0] != 0)
                     material_cache[n++] = material_cache[i];
             for (i = n; i < num_active_materials; i++)
-                adr(&material_cache[i]);
+                clear_material(&material_cache[i]);
             num_active_materials = n;
         }
 
@@ -362,7 +362,7 @@ namespace zalneto_edit
                 if (station_cache[i].name != 0)
                     station_cache[n++] = station_cache[i];
             for (i = n; i < num_active_stations; i++)
-                aea(&station_cache[i]);
+                clear_station(&station_cache[i]);
             num_active_stations = n;
         }
 
@@ -373,7 +373,7 @@ namespace zalneto_edit
                 if (exit_cache[i].ip_name != 0)
                     exit_cache[n++] = exit_cache[i];
             for (i = n; i < num_active_exits; i++)
-                aed(&exit_cache[i]);
+                clear_exit(&exit_cache[i]);
             num_active_exits = n;
         }
 
@@ -384,7 +384,7 @@ namespace zalneto_edit
                 if (smoke_cache[i].name != 0)
                     smoke_cache[n++] = smoke_cache[i];
             for (i = n; i < num_active_smoke; i++)
-                aei(&smoke_cache[i]);
+                clear_smoke(&smoke_cache[i]);
             num_active_smoke = n;
         }
 
@@ -397,7 +397,7 @@ namespace zalneto_edit
             int i;
             fuel_tank* packed = stackalloc fuel_tank[num_fueltank_strings];
             for (i = 0; i < num_fueltank_strings; i++)
-                aeg(&packed[i]);
+                clear_tank(&packed[i]);
             for (i = 0; i < num_fueltank_strings; i++)
                 if (tank_cache[i].enabled != 0 && tank_cache[i].type >= 0 && tank_cache[i].type < num_fueltank_strings)
                     packed[tank_cache[i].type] = tank_cache[i];
@@ -413,7 +413,7 @@ namespace zalneto_edit
             int i;
             ballast* packed = stackalloc ballast[num_ballast_strings];
             for (i = 0; i < num_ballast_strings; i++)
-                aem(&packed[i]);
+                clear_ballast(&packed[i]);
             for (i = 0; i < num_ballast_strings; i++)
                 if (ballast_cache[i].enabled != 0 && ballast_cache[i].type >= 0 && ballast_cache[i].type < num_ballast_strings)
                     packed[ballast_cache[i].type] = ballast_cache[i];
@@ -656,7 +656,7 @@ namespace zalneto_edit
                 case "fueltank":
                     {
                         fuel_tank t;
-                        aeg(&t);
+                        clear_tank(&t);
                         tank_values(io, &t);
                         if (t.enabled != 0 && t.type >= 0 && t.type < num_fueltank_strings)
                             tank_cache[t.type] = t;
@@ -665,7 +665,7 @@ namespace zalneto_edit
                 case "ballast":
                     {
                         ballast b;
-                        aem(&b);
+                        clear_ballast(&b);
                         ballast_values(io, &b);
                         if (b.enabled != 0 && b.type >= 0 && b.type < num_ballast_strings)
                             ballast_cache[b.type] = b;

@@ -136,7 +136,7 @@ namespace tests002
 			foreach (string name in new string[] { "A", "B", "C" })
 				Module1.string_to_c(name, Module1.gear_cache[Module1.num_active_gears++].identifier);
 			byte[] unset = Bytes(&Module1.gear_cache[3], sizeof(contact));
-			Module1.adv(&Module1.gear_cache[1]);
+			Module1.clear_contact(&Module1.gear_cache[1]);
 			// The gear cache is packed by its own count, not the (empty) contact cache's.
 			Assert.AreEqual(2, Module1.pack_contacts(Module1.gear_cache));
 			Assert.AreEqual("A", Module1.c_to_string(&Module1.gear_cache[0].name));
@@ -147,7 +147,7 @@ namespace tests002
 			Module1.string_to_c("second", Module1.material_cache[1].identifier);
 			Module1.material_cache[1].specular_power = 8f;
 			Module1.num_active_materials = 2;
-			Module1.adr(&Module1.material_cache[0]);
+			Module1.clear_material(&Module1.material_cache[0]);
 			Module1.pack_materials();
 			Assert.AreEqual(1, Module1.num_active_materials);
 			Assert.AreEqual("second", Module1.c_to_string(Module1.material_cache[0].identifier));
