@@ -373,8 +373,7 @@ namespace zalneto_plugin
         /// </summary>
         public bool get_XtoMdlSwitchKeep()
         {
-            bool flag = this.checkXtoMdlSwitchKeep.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchKeep.Checked;
         }
 
         public void set_XtoMdlSwitchKeep(bool b)
@@ -384,8 +383,7 @@ namespace zalneto_plugin
 
         public bool get_XtoMdlSwitchNogui()
         {
-            bool flag = this.checkXtoMdlSwitchNogui.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchNogui.Checked;
         }
 
         public void set_XtoMdlSwitchNogui(bool b)
@@ -395,8 +393,7 @@ namespace zalneto_plugin
 
         public bool get_XtoMdlSwitchBatch()
         {
-            bool flag = this.checkXtoMdlSwitchBatch.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchBatch.Checked;
         }
 
         public void set_XtoMdlSwitchBatch(bool b)
@@ -406,8 +403,7 @@ namespace zalneto_plugin
 
         public bool get_XtoMdlSwitchNocrash()
         {
-            bool flag = this.checkXtoMdlSwitchNocrash.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchNocrash.Checked;
         }
 
         public void set_XtoMdlSwitchNocrash(bool b)
@@ -417,8 +413,7 @@ namespace zalneto_plugin
 
         public bool get_XtoMdlSwitchBmp2dds()
         {
-            bool flag = this.checkXtoMdlSwitchBmp2dds.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchBmp2dds.Checked;
         }
 
         public void set_XtoMdlSwitchBmp2dds(bool b)
@@ -428,8 +423,7 @@ namespace zalneto_plugin
 
         public bool get_XtoMdlSwitchXmlsample()
         {
-            bool flag = this.checkXtoMdlSwitchXmlsample.Checked;
-            return flag;
+            return this.checkXtoMdlSwitchXmlsample.Checked;
         }
 
         public void set_XtoMdlSwitchXmlsample(bool b)
@@ -443,8 +437,7 @@ namespace zalneto_plugin
         /// </summary>
         public string get_textZalneToLog()
         {
-            string text = this.textZalneToLog.Text;
-            return text;
+            return this.textZalneToLog.Text;
         }
 
         public void set_textZalneToLog(string s)
@@ -454,8 +447,7 @@ namespace zalneto_plugin
 
         public string get_textXtoMDLLog()
         {
-            string text = this.textXtoMDLLog.Text;
-            return text;
+            return this.textXtoMDLLog.Text;
         }
 
         public void set_textXtoMDLLog(string s)
@@ -487,26 +479,21 @@ namespace zalneto_plugin
         /// </summary>
         private void edit_textfile(string name)
         {
-            string arguments = null;
-            string str2 = null;
             if (string.IsNullOrEmpty(this.texted))
             {
                 MessageBox.Show("You have not defined a text editor to use!", "Failed to edit file");
             }
             else if (!string.IsNullOrEmpty(name))
             {
-                str2 = this.texted;
-                arguments = "\"" + name;
-                arguments = arguments + "\"";
                 // Starts the editor and returns at once without waiting for it; an editor that
                 // is missing or cannot start is reported.
                 try
                 {
-                    Process.Start(str2, arguments);
+                    Process.Start(this.texted, "\"" + name + "\"");
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show("Could not start the text editor " + str2, "Failed to edit file");
+                    MessageBox.Show("Could not start the text editor " + this.texted, "Failed to edit file");
                 }
             }
         }
@@ -517,20 +504,17 @@ namespace zalneto_plugin
         /// </summary>
         public string PreBatch()
         {
-            string text = this.textIntPreBatch.Text;
-            return text;
+            return this.textIntPreBatch.Text;
         }
 
         public string MidBatch()
         {
-            string text = this.textIntMidBatch.Text;
-            return text;
+            return this.textIntMidBatch.Text;
         }
 
         public string PostBatch()
         {
-            string text = this.textIntPostBatch.Text;
-            return text;
+            return this.textIntPostBatch.Text;
         }
 
         /// <summary>
@@ -558,14 +542,12 @@ namespace zalneto_plugin
         /// </summary>
         public bool AutoAudit()
         {
-            bool flag = this.checkAutoAudit.Checked;
-            return flag;
+            return this.checkAutoAudit.Checked;
         }
 
         public bool AutoDrawCallMonitor()
         {
-            bool flag = this.checkAutoDrawCallMonitor.Checked;
-            return flag;
+            return this.checkAutoDrawCallMonitor.Checked;
         }
 
         public void SetAutoAudit(bool b)
