@@ -25,62 +25,59 @@ namespace zalneto_edit
         /// </summary>
         private int verify_under_edit()
         {
-            int num1;
-
             // Flags are tested in a fixed order: material, camera, gear, contact, station, exit,
             // tank, smoke, ballast. Only the first set flag is reported, so with both a camera and
             // a tank under edit the user sees only the camera message.
             if (this.material_under_edit != 0)
             {
                 MessageBox.Show("This material is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.camera_under_edit != 0)
             {
                 MessageBox.Show("This camera is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.gear_under_edit != 0)
             {
                 MessageBox.Show("This gear point is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.contact_under_edit != 0)
             {
                 MessageBox.Show("This contact point is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.station_under_edit != 0)
             {
                 MessageBox.Show("This weight station is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.exit_under_edit != 0)
             {
                 MessageBox.Show("This exit is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.tank_under_edit != 0)
             {
                 MessageBox.Show("This fuel tank is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.smoke_under_edit != 0)
             {
                 MessageBox.Show("This smoke emitter is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else if (this.ballast_under_edit != 0)
             {
                 MessageBox.Show("This ballast tank is still being edited. Click OK or Cancel.", "Failed to change mode");
-                num1 = 1;
+                return 1;
             }
             else
             {
                 // Reached only when all nine flags are zero.
-                num1 = 0;
+                return 0;
             }
-            return num1;
         }
 
         /// <summary>
