@@ -432,36 +432,35 @@ namespace zalneto_edit
             // Boxes are emptied first, so every field skipped below stays blank rather than
             // keeping the previous record's text.
             this.gui_clear_station();
-            var num = offset;
             // The int at byte 0 is shown as the number only when the name at byte 4 is non-empty,
             // that is, when its first byte is nonzero.
-            if (*(sbyte*)((byte*)Module1.station_cache + num * 2068 + 4) != 0)
+            if (*(sbyte*)((byte*)Module1.station_cache + offset * 2068 + 4) != 0)
             {
-                this.textWeightNumber.Text = Convert.ToString(*(int*)((byte*)Module1.station_cache + num * 2068));
+                this.textWeightNumber.Text = Convert.ToString(*(int*)((byte*)Module1.station_cache + offset * 2068));
             }
-            if (*(sbyte*)((byte*)Module1.station_cache + num * 2068 + 1028) != 0)
+            if (*(sbyte*)((byte*)Module1.station_cache + offset * 2068 + 1028) != 0)
             {
-                this.textWeightTitle.Text = Module1.c_to_string((sbyte*)((byte*)Module1.station_cache + num * 2068 + 1028));
+                this.textWeightTitle.Text = Module1.c_to_string((sbyte*)((byte*)Module1.station_cache + offset * 2068 + 1028));
             }
             // The test is greater than -1, so a weight of 0 is shown as "0" and -1 or lower leaves
             // the box empty.
-            if (*(float*)((byte*)Module1.station_cache + num * 2068 + 2052) > -1f)
+            if (*(float*)((byte*)Module1.station_cache + offset * 2068 + 2052) > -1f)
             {
-                this.textWeightWeight.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + num * 2068 + 2052));
+                this.textWeightWeight.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + offset * 2068 + 2052));
             }
             // A coordinate equal to 0 leaves its box blank, so a blank box and a stored 0 look the
             // same to the user.
-            if (*(float*)((byte*)Module1.station_cache + num * 2068 + 2056) != 0f)
+            if (*(float*)((byte*)Module1.station_cache + offset * 2068 + 2056) != 0f)
             {
-                this.textWeightX.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + num * 2068 + 2056));
+                this.textWeightX.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + offset * 2068 + 2056));
             }
-            if (*(float*)((byte*)Module1.station_cache + num * 2068 + 2060) != 0f)
+            if (*(float*)((byte*)Module1.station_cache + offset * 2068 + 2060) != 0f)
             {
-                this.textWeightY.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + num * 2068 + 2060));
+                this.textWeightY.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + offset * 2068 + 2060));
             }
-            if (*(float*)((byte*)Module1.station_cache + num * 2068 + 2064) == 0f)
+            if (*(float*)((byte*)Module1.station_cache + offset * 2068 + 2064) == 0f)
                 return;
-            this.textWeightZ.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + num * 2068 + 2064));
+            this.textWeightZ.Text = Convert.ToString(*(float*)((byte*)Module1.station_cache + offset * 2068 + 2064));
         }
 
         /// <summary>
@@ -473,35 +472,34 @@ namespace zalneto_edit
             if (offset == -1)
                 return;
             this.gui_clear_tank();
-            var num = offset;
             // The int at byte 84 gates the whole display. When it is 0 the boxes stay as cleared,
             // and mem_set_tank sets it to 1.
-            if (*(int*)((byte*)Module1.tank_cache + num * 112 + 84) == 0)
+            if (*(int*)((byte*)Module1.tank_cache + offset * 112 + 84) == 0)
                 return;
             // The int at byte 96 becomes the combo index directly, so it must fall within
             // comboTankType's item range or Windows Forms throws ArgumentOutOfRangeException.
-            this.comboTankType.SelectedIndex = *(int*)((byte*)Module1.tank_cache + num * 112 + 96);
+            this.comboTankType.SelectedIndex = *(int*)((byte*)Module1.tank_cache + offset * 112 + 96);
             // Capacity and position fields follow the same rule as elsewhere: nonzero values are
             // shown and zero leaves the box blank.
-            if (*(float*)((byte*)Module1.tank_cache + num * 112 + 88) != 0f)
+            if (*(float*)((byte*)Module1.tank_cache + offset * 112 + 88) != 0f)
             {
-                this.textTankUsable.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + num * 112 + 88));
+                this.textTankUsable.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + offset * 112 + 88));
             }
-            if (*(float*)((byte*)Module1.tank_cache + num * 112 + 92) != 0f)
+            if (*(float*)((byte*)Module1.tank_cache + offset * 112 + 92) != 0f)
             {
-                this.textTankUnusable.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + num * 112 + 92));
+                this.textTankUnusable.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + offset * 112 + 92));
             }
-            if (*(float*)((byte*)Module1.tank_cache + num * 112 + 100) != 0f)
+            if (*(float*)((byte*)Module1.tank_cache + offset * 112 + 100) != 0f)
             {
-                this.textFuelX.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + num * 112 + 100));
+                this.textFuelX.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + offset * 112 + 100));
             }
-            if (*(float*)((byte*)Module1.tank_cache + num * 112 + 104) != 0f)
+            if (*(float*)((byte*)Module1.tank_cache + offset * 112 + 104) != 0f)
             {
-                this.textFuelY.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + num * 112 + 104));
+                this.textFuelY.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + offset * 112 + 104));
             }
-            if (*(float*)((byte*)Module1.tank_cache + num * 112 + 108) == 0f)
+            if (*(float*)((byte*)Module1.tank_cache + offset * 112 + 108) == 0f)
                 return;
-            this.textFuelZ.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + num * 112 + 108));
+            this.textFuelZ.Text = Convert.ToString(*(float*)((byte*)Module1.tank_cache + offset * 112 + 108));
         }
 
         /// <summary>
@@ -515,30 +513,29 @@ namespace zalneto_edit
             if (offset >= Module1.num_active_exits)
                 return;
             this.gui_clear_exit();
-            var num = offset;
-            if (*(sbyte*)((byte*)Module1.exit_cache + num * 1048 + 4) != 0)
+            if (*(sbyte*)((byte*)Module1.exit_cache + offset * 1048 + 4) != 0)
             {
-                this.textExitNumber.Text = Convert.ToString(*(int*)((byte*)Module1.exit_cache + num * 1048));
+                this.textExitNumber.Text = Convert.ToString(*(int*)((byte*)Module1.exit_cache + offset * 1048));
             }
             // The float at byte 1040 is shown when it is above -1, so a stored 0 appears as "0".
-            if (*(float*)((byte*)Module1.exit_cache + num * 1048 + 1040) > -1f)
+            if (*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1040) > -1f)
             {
-                this.textExitSpeed.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + num * 1048 + 1040));
+                this.textExitSpeed.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1040));
             }
             // The type at byte 1044 is applied unconditionally, so it must be a valid index for
             // comboExitType.
-            this.comboExitType.SelectedIndex = *(int*)((byte*)Module1.exit_cache + num * 1048 + 1044);
-            if (*(float*)((byte*)Module1.exit_cache + num * 1048 + 1028) != 0f)
+            this.comboExitType.SelectedIndex = *(int*)((byte*)Module1.exit_cache + offset * 1048 + 1044);
+            if (*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1028) != 0f)
             {
-                this.textExitX.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + num * 1048 + 1028));
+                this.textExitX.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1028));
             }
-            if (*(float*)((byte*)Module1.exit_cache + num * 1048 + 1032) != 0f)
+            if (*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1032) != 0f)
             {
-                this.textExitY.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + num * 1048 + 1032));
+                this.textExitY.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1032));
             }
-            if (*(float*)((byte*)Module1.exit_cache + num * 1048 + 1036) == 0f)
+            if (*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1036) == 0f)
                 return;
-            this.textExitZ.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + num * 1048 + 1036));
+            this.textExitZ.Text = Convert.ToString(*(float*)((byte*)Module1.exit_cache + offset * 1048 + 1036));
         }
 
         /// <summary>
@@ -550,30 +547,29 @@ namespace zalneto_edit
             if (offset < 0)
                 return;
             this.gui_clear_ballast();
-            var num = offset;
             // The int at byte 4 selects the ballast type. mem_set_ballast stores the record index
             // itself there.
-            this.comboBallastType.SelectedIndex = *(int*)((byte*)Module1.ballast_cache + num * 32 + 4);
-            if (*(float*)((byte*)Module1.ballast_cache + num * 32 + 20) != 0f)
+            this.comboBallastType.SelectedIndex = *(int*)((byte*)Module1.ballast_cache + offset * 32 + 4);
+            if (*(float*)((byte*)Module1.ballast_cache + offset * 32 + 20) != 0f)
             {
-                this.textBallastX.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + num * 32 + 20));
+                this.textBallastX.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + offset * 32 + 20));
             }
-            if (*(float*)((byte*)Module1.ballast_cache + num * 32 + 24) != 0f)
+            if (*(float*)((byte*)Module1.ballast_cache + offset * 32 + 24) != 0f)
             {
-                this.textBallastY.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + num * 32 + 24));
+                this.textBallastY.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + offset * 32 + 24));
             }
-            if (*(float*)((byte*)Module1.ballast_cache + num * 32 + 28) != 0f)
+            if (*(float*)((byte*)Module1.ballast_cache + offset * 32 + 28) != 0f)
             {
-                this.textBallastZ.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + num * 32 + 28));
+                this.textBallastZ.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + offset * 32 + 28));
             }
-            if (*(float*)((byte*)Module1.ballast_cache + num * 32 + 8) != 0f)
+            if (*(float*)((byte*)Module1.ballast_cache + offset * 32 + 8) != 0f)
             {
-                this.textBallastCapacity.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + num * 32 + 8));
+                this.textBallastCapacity.Text = Convert.ToString(*(float*)((byte*)Module1.ballast_cache + offset * 32 + 8));
             }
             // The int at byte 12 is shown without decimals, and 0 leaves the box blank.
-            if (*(int*)((byte*)Module1.ballast_cache + num * 32 + 12) == 0)
+            if (*(int*)((byte*)Module1.ballast_cache + offset * 32 + 12) == 0)
                 return;
-            this.textBallastValve.Text = Convert.ToString(*(int*)((byte*)Module1.ballast_cache + num * 32 + 12));
+            this.textBallastValve.Text = Convert.ToString(*(int*)((byte*)Module1.ballast_cache + offset * 32 + 12));
         }
 
         /// <summary>
@@ -587,28 +583,27 @@ namespace zalneto_edit
             if (offset >= Module1.num_active_smoke)
                 return;
             this.gui_clear_smoke();
-            var num = offset;
             // The number at byte 1116 is shown only when the label string at byte 1036 is
             // non-empty, the same string set_smoke_list shows.
-            if (*(sbyte*)((byte*)Module1.smoke_cache + num * 1120 + 1036) != 0)
+            if (*(sbyte*)((byte*)Module1.smoke_cache + offset * 1120 + 1036) != 0)
             {
-                this.textSmokeNumber.Text = Convert.ToString(*(int*)((byte*)Module1.smoke_cache + num * 1120 + 1116));
+                this.textSmokeNumber.Text = Convert.ToString(*(int*)((byte*)Module1.smoke_cache + offset * 1120 + 1116));
             }
-            if (*(sbyte*)((byte*)Module1.smoke_cache + num * 1120 + 12) != 0)
+            if (*(sbyte*)((byte*)Module1.smoke_cache + offset * 1120 + 12) != 0)
             {
-                this.textSmokeEffect.Text = Module1.c_to_string((sbyte*)((byte*)Module1.smoke_cache + num * 1120 + 12));
+                this.textSmokeEffect.Text = Module1.c_to_string((sbyte*)((byte*)Module1.smoke_cache + offset * 1120 + 12));
             }
-            if (*(float*)((byte*)Module1.smoke_cache + num * 1120) != 0f)
+            if (*(float*)((byte*)Module1.smoke_cache + offset * 1120) != 0f)
             {
-                this.textSmokeX.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + num * 1120));
+                this.textSmokeX.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + offset * 1120));
             }
-            if (*(float*)((byte*)Module1.smoke_cache + num * 1120 + 4) != 0f)
+            if (*(float*)((byte*)Module1.smoke_cache + offset * 1120 + 4) != 0f)
             {
-                this.textSmokeY.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + num * 1120 + 4));
+                this.textSmokeY.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + offset * 1120 + 4));
             }
-            if (*(float*)((byte*)Module1.smoke_cache + num * 1120 + 8) == 0f)
+            if (*(float*)((byte*)Module1.smoke_cache + offset * 1120 + 8) == 0f)
                 return;
-            this.textSmokeZ.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + num * 1120 + 8));
+            this.textSmokeZ.Text = Convert.ToString(*(float*)((byte*)Module1.smoke_cache + offset * 1120 + 8));
         }
 
         /// <summary>
