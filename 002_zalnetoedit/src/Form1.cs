@@ -295,11 +295,9 @@ namespace zalneto_edit
         /// </summary>
         private void gui_clear_material()
         {
-            var cTransparent = Color.Transparent;
-            this.buttonSetSpecular.BackColor = cTransparent;
+            this.buttonSetSpecular.BackColor = Color.Transparent;
             this.buttonSetSpecular.Text = "(none)";
-            cTransparent = Color.Transparent;
-            this.buttonSetDiffuse.BackColor = cTransparent;
+            this.buttonSetDiffuse.BackColor = Color.Transparent;
             this.buttonSetDiffuse.Text = "(none)";
             this.textDiffuseAlpha.Text = "";
             this.textSpecularPower.Text = "";
