@@ -38,8 +38,6 @@ namespace zalneto_edit
 
             mem_clear_material(offset);
 
-            double  d;
-            Color   c;
             // pm points directly at the unmanaged material array, so every write below changes the
             // cached data in place.
             Module1.material* pm = Module1.material_cache;
@@ -70,18 +68,15 @@ namespace zalneto_edit
                 Module1.string_to_c(textFresnelMap.Text, pm[offset].frensel_ramp);
             if (!String.IsNullOrEmpty(textEnvironmentLevelScale.Text))
             {
-                d = Convert.ToDouble(textEnvironmentLevelScale.Text);
-                pm[offset].environment_level_scale = (float)d;
+                pm[offset].environment_level_scale = (float)Convert.ToDouble(textEnvironmentLevelScale.Text);
             }
             if (!String.IsNullOrEmpty(textDetailScale.Text))
             {
-                d = Convert.ToDouble(textDetailScale.Text);
-                pm[offset].detail_scale = (float)d;
+                pm[offset].detail_scale = (float)Convert.ToDouble(textDetailScale.Text);
             }
             if (!String.IsNullOrEmpty(textBumpScale.Text))
             {
-                d = Convert.ToDouble(textBumpScale.Text);
-                pm[offset].bump_scale = (float)d;
+                pm[offset].bump_scale = (float)Convert.ToDouble(textBumpScale.Text);
             }
             // These flags are only ever set to 1 here; an unchecked box writes nothing and keeps
             // the value from the clear above.
@@ -117,13 +112,11 @@ namespace zalneto_edit
             // checkPrecipitationUseOffset is checked.
             if (!String.IsNullOrEmpty(textPrecipitationUseOffset.Text))
             {
-                d = Convert.ToDouble(textPrecipitationUseOffset.Text);
-                pm[offset].precipitation_use_offset_value = (float)d;
+                pm[offset].precipitation_use_offset_value = (float)Convert.ToDouble(textPrecipitationUseOffset.Text);
             }
             if (!String.IsNullOrEmpty(textSpecularMapPowerScale.Text))
             {
-                double sval = Convert.ToDouble(textSpecularMapPowerScale.Text);
-                pm[offset].specular_map_power_scale = (float)sval;
+                pm[offset].specular_map_power_scale = (float)Convert.ToDouble(textSpecularMapPowerScale.Text);
             }
             // Blend factors and emissive mode are stored as raw combo indices, so the combo item
             // order must match the numbering the file expects; a combo with no selection stores
@@ -165,36 +158,31 @@ namespace zalneto_edit
                 pm[offset].ambient_light_scale = -1.0f;
             else
             {
-                d = Convert.ToDouble(textAmbientLightScale.Text);
-                pm[offset].ambient_light_scale = (float)d;
+                pm[offset].ambient_light_scale = (float)Convert.ToDouble(textAmbientLightScale.Text);
             }
             if (String.IsNullOrEmpty(textSpecularBloomFloor.Text))
                 pm[offset].specular_bloom_floor = -1.0f;
             else
             {
-                d = Convert.ToDouble(textSpecularBloomFloor.Text);
-                pm[offset].specular_bloom_floor = (float)d;
+                pm[offset].specular_bloom_floor = (float)Convert.ToDouble(textSpecularBloomFloor.Text);
             }
             if (String.IsNullOrEmpty(textDiffuseAlpha.Text))
                 pm[offset].diffuse_alpha_val = -1.0f;
             else
             {
-                d = Convert.ToDouble(textDiffuseAlpha.Text);
-                pm[offset].diffuse_alpha_val = (float)d;
+                pm[offset].diffuse_alpha_val = (float)Convert.ToDouble(textDiffuseAlpha.Text);
             }
 
             if (String.IsNullOrEmpty(textSpecularPower.Text))
                 pm[offset].specular_power = -1.0f;
             else
             {
-                d = Convert.ToDouble(textSpecularPower.Text);
-                pm[offset].specular_power = (float)d;
+                pm[offset].specular_power = (float)Convert.ToDouble(textSpecularPower.Text);
             }
             // A Transparent button colour means no colour was picked and becomes -1 in all three
             // channels. Otherwise each byte channel is divided by 256, so 128 becomes exactly 0.5
             // and 255 becomes about 0.996.
-            c = Color.Transparent;
-            if(buttonSetDiffuse.BackColor == c)
+            if(buttonSetDiffuse.BackColor == Color.Transparent)
             {
                 pm[offset].diffuse_color.x = -1.0f;
                 pm[offset].diffuse_color.y = -1.0f;
@@ -207,8 +195,7 @@ namespace zalneto_edit
                 pm[offset].diffuse_color.z = (float)((float)(buttonSetDiffuse.BackColor.B) / 256.0f);
 
             }
-            c = Color.Transparent;
-            if (buttonSetSpecular.BackColor == c)
+            if (buttonSetSpecular.BackColor == Color.Transparent)
             {
                 pm[offset].specular_color.x = -1.0f;
                 pm[offset].specular_color.y = -1.0f;
