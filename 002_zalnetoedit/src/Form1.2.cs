@@ -190,9 +190,9 @@ namespace zalneto_edit
             }
             else
             {
-                pm[offset].diffuse_color.x = (float)((float)(buttonSetDiffuse.BackColor.R) / 256.0f);
-                pm[offset].diffuse_color.y = (float)((float)(buttonSetDiffuse.BackColor.G) / 256.0f);
-                pm[offset].diffuse_color.z = (float)((float)(buttonSetDiffuse.BackColor.B) / 256.0f);
+                pm[offset].diffuse_color.x = buttonSetDiffuse.BackColor.R / 256.0f;
+                pm[offset].diffuse_color.y = buttonSetDiffuse.BackColor.G / 256.0f;
+                pm[offset].diffuse_color.z = buttonSetDiffuse.BackColor.B / 256.0f;
 
             }
             if (buttonSetSpecular.BackColor == Color.Transparent)
@@ -203,9 +203,9 @@ namespace zalneto_edit
             }
             else
             {
-                pm[offset].specular_color.x = (float)((float)(buttonSetSpecular.BackColor.R) / 256.0f);
-                pm[offset].specular_color.y = (float)((float)(buttonSetSpecular.BackColor.G) / 256.0f);
-                pm[offset].specular_color.z = (float)((float)(buttonSetSpecular.BackColor.B) / 256.0f);
+                pm[offset].specular_color.x = buttonSetSpecular.BackColor.R / 256.0f;
+                pm[offset].specular_color.y = buttonSetSpecular.BackColor.G / 256.0f;
+                pm[offset].specular_color.z = buttonSetSpecular.BackColor.B / 256.0f;
             }
         }
         /// <summary>
