@@ -233,22 +233,19 @@ namespace zalneto_edit
         /// caption reads "titlebase (a.kfg)", and a null or empty argument shows "No file loaded"
         /// instead.
         /// </summary>
-        private void set_window_title(string _s)
+        private void set_window_title(string path)
         {
             string windowtitle;
-            string _suffix;
+            string suffix;
 
-            windowtitle = null;
-            _suffix = null;
-
-            if (String.IsNullOrEmpty(_s))
-                _suffix = "No file loaded";
+            if (String.IsNullOrEmpty(path))
+                suffix = "No file loaded";
             else
-                _suffix = _s;
+                suffix = path;
 
             windowtitle = titlebase;
             windowtitle += " (";
-            windowtitle += _suffix;
+            windowtitle += suffix;
             windowtitle += ")";
             this.Text = windowtitle;
         }
