@@ -258,19 +258,12 @@ namespace zalneto_edit
         /// </summary>
         private void disaster_recovery_set()
         {
-            StreamWriter sw;
-            string fname = null;
-
-            sw = null;
-
-            fname = Path.Combine(Path.GetTempPath(), "zalneto_edit_disaster_recovery.ktm");
+            string fname = Path.Combine(Path.GetTempPath(), "zalneto_edit_disaster_recovery.ktm");
             Module1.write_cfg_file(fname);
 
-            sw = new StreamWriter(Path.Combine(Path.GetTempPath(), "zalneto_edit_disaster_recovery_target.ktm"));
+            StreamWriter sw = new StreamWriter(Path.Combine(Path.GetTempPath(), "zalneto_edit_disaster_recovery_target.ktm"));
             sw.WriteLine(open_path);
             sw.Close();
-
-
         }
 
         /// <summary>
