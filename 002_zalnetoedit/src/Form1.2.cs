@@ -277,11 +277,6 @@ namespace zalneto_edit
         {
             string target;
             StreamReader sr;
-            IOException exc;
-
-            target = null;
-            sr = null;
-            exc = null;
 
             try
             {
@@ -291,9 +286,8 @@ namespace zalneto_edit
                 open_path = target;
                 set_window_title(target);
             }
-            catch (IOException _exc)
+            catch (IOException exc)
             {
-                exc = _exc;
                 open_path = string.Empty;
                 set_window_title(string.Empty);
                 System.Windows.Forms.MessageBox.Show(exc.Message, "Disaster recovery error");
