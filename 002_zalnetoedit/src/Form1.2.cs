@@ -604,8 +604,7 @@ namespace zalneto_edit
         private unsafe void do_remove_material()
         {
             string confirm;
-            string matname = null;
-            confirm = null;
+            string matname;
 
             if (this.listMaterials.SelectedIndex == -1)
                 return;
@@ -984,8 +983,7 @@ namespace zalneto_edit
         private unsafe void do_remove_camera()
         {
             string confirm;
-            string cam_name = null;
-            confirm = null;
+            string cam_name;
 
             if (Module1.num_active_cameras < 1)
                 return;
@@ -1041,7 +1039,6 @@ namespace zalneto_edit
 
             int chk_cam_number;
             string confirm;
-            confirm = null;
 
             if (String.IsNullOrEmpty(textCamNumber.Text))
             {
