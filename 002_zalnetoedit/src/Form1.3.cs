@@ -1200,13 +1200,9 @@ namespace zalneto_edit
 
             string s = null;
 
-            int myeditindex;
-
-            myeditindex = last_tank_edited;
-
             newindex = comboTankType.SelectedIndex;
 
-            if (newindex != myeditindex)
+            if (newindex != last_tank_edited)
             {
 
                 for (i = 0; i < Module1.num_fueltank_strings; i++)
@@ -1679,13 +1675,9 @@ namespace zalneto_edit
 
             string s = null;
 
-            int myeditindex;
-
-            myeditindex = last_ballast_edited;
-
             newindex = comboBallastType.SelectedIndex;
 
-            if (newindex != myeditindex)
+            if (newindex != last_ballast_edited)
             {
 
                 for (i = 0; i < Module1.num_ballast_strings; i++)
