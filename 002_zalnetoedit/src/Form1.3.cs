@@ -1034,7 +1034,7 @@ namespace zalneto_edit
 
             int myindex = -1;
 
-            for (i = 0; i < 11; i++)
+            for (i = 0; i < Module1.num_fueltank_strings; i++)
             {
 
                 if (Module1.tank_cache[i].enabled == 0)
@@ -1495,7 +1495,7 @@ namespace zalneto_edit
 
             int myindex = -1;
 
-            for (i = 0; i < 11; i++)
+            for (i = 0; i < Module1.num_ballast_strings; i++)
             {
 
                 if (Module1.ballast_cache[i].enabled == 0)
