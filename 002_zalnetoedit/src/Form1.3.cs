@@ -138,7 +138,6 @@ namespace zalneto_edit
             string s;
             string strcamera = null;
 
-            s = null;
 
             if (Module1.num_active_vccameras < 1)
                 return;
@@ -388,7 +387,6 @@ namespace zalneto_edit
             string s = null;
             string strcontact = null;
 
-            s = null;
 
             if (Module1.num_active_gears < 1)
                 return;
@@ -616,7 +614,6 @@ namespace zalneto_edit
             string s;
             string strweight = null;
 
-            s = null;
 
 
             if (listWeights.SelectedIndex == -1)
@@ -832,7 +829,6 @@ namespace zalneto_edit
             string s;
             string strexit = null;
 
-            s = null;
 
             if (listExits.SelectedIndex == -1)
                 return;
@@ -1009,9 +1005,7 @@ namespace zalneto_edit
         private void manualToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
 
-            string mypath = null;
-
-            mypath = "zalneto.pdf";
+            string mypath = "zalneto.pdf";
 
             if (System.IO.File.Exists(mypath))
                 System.Diagnostics.Process.Start(mypath);
@@ -1108,7 +1102,6 @@ namespace zalneto_edit
 
             string strtank = null;
 
-            s = null;
 
 
             if (listFuel.SelectedIndex == -1)
@@ -1265,7 +1258,6 @@ namespace zalneto_edit
 
             string strsmoke = null;
 
-            s = null;
 
 
             if (listSmoke.SelectedIndex == -1)
@@ -1466,9 +1458,7 @@ namespace zalneto_edit
         private void manualToolStripMenuItem_Click_1(object sender, System.EventArgs e)
         {
 
-            string mypath = null;
-
-            mypath = "zalneto.pdf";
+            string mypath = "zalneto.pdf";
 
             if (System.IO.File.Exists(mypath))
                 System.Diagnostics.Process.Start(mypath);
@@ -1547,7 +1537,6 @@ namespace zalneto_edit
 
             string strballast = null;
 
-            s = null;
 
 
             if (listBallast.SelectedIndex == -1)
