@@ -522,7 +522,6 @@ namespace zalneto_edit
                 textGearStaticCompression, textGearSteerAngle, textGearWheelRadius))
                 return;
 
-            string s = null;
 
 
             if (String.IsNullOrEmpty(textGearNumber.Text))
@@ -547,8 +546,8 @@ namespace zalneto_edit
                 if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
                 {
 
-                    s = "A gear point with this number already exists. Please select a unique number.";
-                    MessageBox.Show(s, "Could not set this gear point", MessageBoxButtons.OK);
+                    MessageBox.Show("A gear point with this number already exists. Please select a unique number.",
+                        "Could not set this gear point", MessageBoxButtons.OK);
                 }
 
                 else
@@ -679,7 +678,6 @@ namespace zalneto_edit
                 textWeightWeight, textWeightX, textWeightY, textWeightZ))
                 return;
 
-            string s = null;
 
             if (String.IsNullOrEmpty(textWeightNumber.Text))
             {
@@ -701,8 +699,8 @@ namespace zalneto_edit
                 if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
                 {
 
-                    s = "An weight station with this number already exists. Please select a unique number.";
-                    MessageBox.Show(s, "Could not set this weight station", MessageBoxButtons.OK);
+                    MessageBox.Show("An weight station with this number already exists. Please select a unique number.",
+                        "Could not set this weight station", MessageBoxButtons.OK);
 
                 }
 
@@ -944,7 +942,6 @@ namespace zalneto_edit
                 textExitSpeed, textExitX, textExitY, textExitZ))
                 return;
 
-            string s = null;
 
 
             if (String.IsNullOrEmpty(textExitNumber.Text))
@@ -967,8 +964,8 @@ namespace zalneto_edit
                 if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
                 {
 
-                    s = "An exit with this number already exists. Please select a unique number.";
-                    MessageBox.Show(s, "Could not set this exit", MessageBoxButtons.OK);
+                    MessageBox.Show("An exit with this number already exists. Please select a unique number.",
+                        "Could not set this exit", MessageBoxButtons.OK);
 
                 }
 
@@ -1191,7 +1188,6 @@ namespace zalneto_edit
 
             int i, newindex;
 
-            string s = null;
 
             newindex = comboTankType.SelectedIndex;
 
@@ -1202,8 +1198,8 @@ namespace zalneto_edit
                     if (Module1.tank_cache[i].type == newindex)
                     {
 
-                        s = "A fuel tank of this type already exists. Please select a unique fuel tank.";
-                        MessageBox.Show(s, "Could not set this fuel tank", MessageBoxButtons.OK);
+                        MessageBox.Show("A fuel tank of this type already exists. Please select a unique fuel tank.",
+                            "Could not set this fuel tank", MessageBoxButtons.OK);
                         return;
                     }
             }
@@ -1385,7 +1381,6 @@ namespace zalneto_edit
                 textSmokeX, textSmokeY, textSmokeZ))
                 return;
 
-            string s = null;
 
 
             if (String.IsNullOrEmpty(textSmokeNumber.Text))
@@ -1407,8 +1402,8 @@ namespace zalneto_edit
                 if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
                 {
 
-                    s = "A smoke emitter with this number already exists. Please select a unique number.";
-                    MessageBox.Show(s, "Could not set this smoke emitter", MessageBoxButtons.OK);
+                    MessageBox.Show("A smoke emitter with this number already exists. Please select a unique number.",
+                        "Could not set this smoke emitter", MessageBoxButtons.OK);
                 }
 
                 else
@@ -1662,7 +1657,6 @@ namespace zalneto_edit
 
             int i, newindex; 
 
-            string s = null;
 
             newindex = comboBallastType.SelectedIndex;
 
@@ -1673,8 +1667,8 @@ namespace zalneto_edit
                     if (Module1.ballast_cache[i].type == newindex)
                     {
 
-                        s = "A ballast tank of this type already exists. Please select a unique ballast tank.";
-                        MessageBox.Show(s, "Could not set this ballast tank", MessageBoxButtons.OK);
+                        MessageBox.Show("A ballast tank of this type already exists. Please select a unique ballast tank.",
+                            "Could not set this ballast tank", MessageBoxButtons.OK);
                         return;
                     }
             }
