@@ -538,12 +538,12 @@ namespace zalneto_edit
 
                 // Text that is not a whole number within the Int32 range is refused as a blank
                 // box is, and the panel stays in edit mode.
-                Int32 newnumbers;
+                Int32 number;
 
-                if (!box_holds_whole_number("Could not set this gear point", textGearNumber, out newnumbers))
+                if (!box_holds_whole_number("Could not set this gear point", textGearNumber, out number))
                     return;
 
-                if (Module1.check_gear_exists(newnumbers, listGears.SelectedIndex) != 0)
+                if (Module1.check_gear_exists(number, listGears.SelectedIndex) != 0)
                 {
 
                     MessageBox.Show("A gear point with this number already exists. Please select a unique number.",
@@ -691,12 +691,12 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers;
+                Int32 number;
 
-                if (!box_holds_whole_number("Could not set this weight station", textWeightNumber, out newnumbers))
+                if (!box_holds_whole_number("Could not set this weight station", textWeightNumber, out number))
                     return;
 
-                if (Module1.check_weight_exists(newnumbers, listWeights.SelectedIndex) != 0)
+                if (Module1.check_weight_exists(number, listWeights.SelectedIndex) != 0)
                 {
 
                     MessageBox.Show("An weight station with this number already exists. Please select a unique number.",
@@ -956,12 +956,12 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers;
+                Int32 number;
 
-                if (!box_holds_whole_number("Could not set this exit", textExitNumber, out newnumbers))
+                if (!box_holds_whole_number("Could not set this exit", textExitNumber, out number))
                     return;
 
-                if (Module1.check_exit_exists(newnumbers, listExits.SelectedIndex) != 0)
+                if (Module1.check_exit_exists(number, listExits.SelectedIndex) != 0)
                 {
 
                     MessageBox.Show("An exit with this number already exists. Please select a unique number.",
@@ -1394,12 +1394,12 @@ namespace zalneto_edit
             else
             {
 
-                Int32 newnumbers;
+                Int32 number;
 
-                if (!box_holds_whole_number("Could not set this smoke emitter", textSmokeNumber, out newnumbers))
+                if (!box_holds_whole_number("Could not set this smoke emitter", textSmokeNumber, out number))
                     return;
 
-                if (Module1.check_smoke_exists(newnumbers, listSmoke.SelectedIndex) != 0)
+                if (Module1.check_smoke_exists(number, listSmoke.SelectedIndex) != 0)
                 {
 
                     MessageBox.Show("A smoke emitter with this number already exists. Please select a unique number.",
