@@ -50,9 +50,8 @@ namespace zalneto_edit
 		/// </summary>
 		unsafe void do_remove_contact()
 		{
-			string sss = null;
-			string buf = null;
-			sss = null;
+			string message = null;
+			string name = null;
 			
 			if (Module1.num_active_contacts < 1) {return; }
 			if(listContact.Items.Count < 1) { return; }
@@ -60,12 +59,12 @@ namespace zalneto_edit
 
 			// Records are 168 bytes apart, so selecting list index 2 reads the string starting at
 			// byte offset 336 of the cache.
-			buf = Module1.c_to_string((sbyte*)((byte*)Module1.contact_cache + (listContact.SelectedIndex * 168)));
-			sss = "Are you sure you want to delete ";
-			sss = sss + buf;
-			sss = sss + " ?";
+			name = Module1.c_to_string((sbyte*)((byte*)Module1.contact_cache + (listContact.SelectedIndex * 168)));
+			message = "Are you sure you want to delete ";
+			message = message + name;
+			message = message + " ?";
 			
-			if (MessageBox.Show(sss,"Delete the current contact point?",MessageBoxButtons.OKCancel) == DialogResult.OK) {
+			if (MessageBox.Show(message,"Delete the current contact point?",MessageBoxButtons.OKCancel) == DialogResult.OK) {
 				mem_clear_contact(Module1.contact_cache, Module1.num_active_contacts, listContact.SelectedIndex);
 				// Packing compacts the cache after the clear and returns the new count, which must
 				// be stored before the list is rebuilt from it.
@@ -141,7 +140,6 @@ namespace zalneto_edit
 		/// </summary>
 		void button77_Click(object sender, System.EventArgs e)
 		{
-			string sss = null;
 			int number;
 			
 			if(!boxes_hold_numbers("Could not set this contact point",textContactX,textContactY,textContactZ,textContactDamage)) {
@@ -158,8 +156,7 @@ namespace zalneto_edit
 			}
 			
 			if(Module1.check_contact_exists(number,listContact.SelectedIndex) != 0) {
-				sss = "A contact point with this number already exists. Please select a unique number.";
-			MessageBox.Show(sss,"Could not set this contact point",MessageBoxButtons.OK);
+				MessageBox.Show("A contact point with this number already exists. Please select a unique number.","Could not set this contact point",MessageBoxButtons.OK);
 				return;
 			}
 			
