@@ -214,16 +214,13 @@ namespace zalneto_edit
 		/// </summary>
 		void import_from_x(string infile)
 		{
-			string sss;
+			string line;
 			ArrayList items;
 			string mess = null;
-			int i, j,k;
+			int underscore_at, j,k;
 			StreamReader sr = null;
-			int piv;
+			int root_at;
 
-			items = null;
-			sss = null;
-			
 			if(!(File.Exists(infile))) {
 				mess = "Could not open ";
 				mess = mess + infile;
@@ -235,26 +232,24 @@ namespace zalneto_edit
 			sr = new StreamReader(infile);
 			items = new ArrayList();
 			while(sr.Peek() >= 0) {
-				sss = sr.ReadLine();
+				line = sr.ReadLine();
 				
 				for(k=0;k<allnames.Count;k++) {
-					if(sss.Contains(Convert.ToString(allnames[k]))) {
-						i = sss.IndexOf("_");
+					if(line.Contains(Convert.ToString(allnames[k]))) {
+						underscore_at = line.IndexOf("_");
 						//isolate the root-name
-						piv = sss.IndexOf("(root");
+						root_at = line.IndexOf("(root");
 							
-						if((i == -1)||(piv == -1)||(piv - i < 2))  {continue; }
+						if((underscore_at == -1)||(root_at == -1)||(root_at - underscore_at < 2))  {continue; }
 						
 						
-						if(sss.Contains("gear")) {
-							string ss;
+						if(line.Contains("gear")) {
 							// For "x_gearc_L (root" the underscore is at 1 and "(root" at 10, so
 							// Substring(2, 7) gives "gearc_L", which the replace turns into
 							// "gear_L".
-							ss = sss.Substring((i + 1), ((piv - i) - 2));
-							items.Add(ss.Replace("gearc","gear"));
+							items.Add(line.Substring((underscore_at + 1), ((root_at - underscore_at) - 2)).Replace("gearc","gear"));
 						}else{
-							items.Add(sss.Substring((i + 1), ((piv - i) - 2)));
+							items.Add(line.Substring((underscore_at + 1), ((root_at - underscore_at) - 2)));
 						}
 					}
 				}
