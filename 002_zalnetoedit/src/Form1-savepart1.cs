@@ -273,8 +273,6 @@ namespace zalneto_edit
 			StreamReader sr = null;
 			int i;
 
-			items = null;
-			
 			if(!(File.Exists(infile))) {
 				mess = "Could not open ";
 				mess = mess + infile;
@@ -285,23 +283,18 @@ namespace zalneto_edit
 			
 			sr = new StreamReader(infile);
 			items = new ArrayList();
-			string sss;
-			string buf;
-			string tex;
+			string line;
+			string texture;
 			string trimChars;
-			sss = null;
-			buf = null;
-			tex =  null;
 			
 			trimChars = "\t \";";
 			
 			while(sr.Peek() >= 0) {
-				sss = sr.ReadLine();
-				if(sss.Contains("\tTextureFilename") && sr.Peek() >= 0){
-					tex = sr.ReadLine();
-					buf = tex.Trim(trimChars.ToCharArray());
-					if(items.Contains(buf) == false)
-						items.Add(buf);
+				line = sr.ReadLine();
+				if(line.Contains("\tTextureFilename") && sr.Peek() >= 0){
+					texture = sr.ReadLine().Trim(trimChars.ToCharArray());
+					if(items.Contains(texture) == false)
+						items.Add(texture);
 				}
 			}
 			sr.Close();
