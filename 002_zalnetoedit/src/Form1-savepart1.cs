@@ -496,28 +496,18 @@ namespace zalneto_edit
 		/// </summary>
 		void buttonSetDiffuse_Click(object sender, System.EventArgs e)
 		{
-		
-			Color dcolor ;
-			Color myColor ;
-			Color buf ;
-			
-			myColor = Color.Transparent;
-
-			if(buttonSetDiffuse.BackColor == myColor)
+			if(buttonSetDiffuse.BackColor == Color.Transparent)
 			{
-				buf = Color.Silver;
-				colorDialog1.Color = buf;
+				colorDialog1.Color = Color.Silver;
 			}
 			else
 			{
-				myColor = buttonSetDiffuse.BackColor;
-				colorDialog1.Color = myColor;
+				colorDialog1.Color = buttonSetDiffuse.BackColor;
 			}
 	
 			if(colorDialog1.ShowDialog() == DialogResult.OK)
 			{
-			    dcolor = colorDialog1.Color;
-				buttonSetDiffuse.BackColor = dcolor;
+				buttonSetDiffuse.BackColor = colorDialog1.Color;
 				buttonSetDiffuse.Text = "";
 				if(string.IsNullOrEmpty(textDiffuseAlpha.Text)) {
 					textDiffuseAlpha.Text = "1.0";
@@ -532,29 +522,19 @@ namespace zalneto_edit
 		/// </summary>
 		void button79_Click(object sender, System.EventArgs e)
 		{
-		
-			Color scolor ;
-			Color myColor;
-			Color buf ;
-			
-			myColor = Color.Transparent;
-			
-			if(buttonSetSpecular.BackColor == myColor)
+			if(buttonSetSpecular.BackColor == Color.Transparent)
 			{
-				buf = Color.LightGray;
-				colorDialog1.Color = buf;
+				colorDialog1.Color = Color.LightGray;
 			}
 			else
 			{
-				myColor = buttonSetSpecular.BackColor;
-				colorDialog1.Color = myColor;
+				colorDialog1.Color = buttonSetSpecular.BackColor;
 			}
 	
 	
 			if(colorDialog1.ShowDialog() == DialogResult.OK)
 			{
-			    scolor = colorDialog1.Color;
-				buttonSetSpecular.BackColor = scolor;
+				buttonSetSpecular.BackColor = colorDialog1.Color;
 				buttonSetSpecular.Text = "";
 			}
 			
@@ -568,17 +548,10 @@ namespace zalneto_edit
 		/// </summary>
 		void buttonKillDiffuse_Click(object sender, System.EventArgs e)
 		{
-			
-			Color dcolor;
-			Color myColor;
-			
-			myColor = Color.Transparent;
-			
-			if(buttonSetDiffuse.BackColor == myColor) { return; }
+			if(buttonSetDiffuse.BackColor == Color.Transparent) { return; }
 			
 			if (MessageBox.Show("Are you sure you want to delete\nthe diffuse fallback color?","Delete the color?",MessageBoxButtons.OKCancel) == DialogResult.OK) {
-				dcolor = Color.Transparent;
-				buttonSetDiffuse.BackColor = dcolor;
+				buttonSetDiffuse.BackColor = Color.Transparent;
 				buttonSetDiffuse.Text = "(none)";
 				textDiffuseAlpha.Text = "";
 			}
@@ -589,17 +562,10 @@ namespace zalneto_edit
 		/// </summary>
 		void buttonKillSpecular_Click(object sender, System.EventArgs e)
 		{
-		
-			Color scolor;
-			Color myColor;
-			
-			myColor = Color.Transparent;
-			
-			if(buttonSetSpecular.BackColor == myColor) { return; }
+			if(buttonSetSpecular.BackColor == Color.Transparent) { return; }
 			
 			if (MessageBox.Show("Are you sure you want to delete\nthe specular color?","Delete the color?",MessageBoxButtons.OKCancel) == DialogResult.OK) {
-				scolor = Color.Transparent;
-				buttonSetSpecular.BackColor = scolor;
+				buttonSetSpecular.BackColor = Color.Transparent;
 				buttonSetSpecular.Text = "(none)";
 			}
 			
