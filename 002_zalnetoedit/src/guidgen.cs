@@ -85,15 +85,9 @@ namespace zalneto_edit
 
         private String build_guid()
         {
-            String _result;
-            Guid _guid;
-
-            _guid = Guid.NewGuid();
             // The default format gives 36 characters: 32 hex digits in 8-4-4-4-12 groups joined by
             // hyphens.
-            _result = _guid.ToString();
-
-            return _result;
+            return Guid.NewGuid().ToString();
         }
 
         private void button1_Click(object sender, EventArgs e)
