@@ -267,13 +267,9 @@ namespace zalneto_edit
                 return;
             }
 
-            double n;
-            // Both calls receive the same three values; n is reused only to hold each result
-            // before display.
-            n = Module1.compute_gear_compression(percent, uncompressed, compressed);
-            this.textCalcResult.Text = Convert.ToString(n);
-            n = Module1.compute_static_compression(percent, uncompressed, compressed);
-            this.textCalcResultStatic.Text = Convert.ToString(n);
+            // Both calls receive the same three values.
+            this.textCalcResult.Text = Convert.ToString(Module1.compute_gear_compression(percent, uncompressed, compressed));
+            this.textCalcResultStatic.Text = Convert.ToString(Module1.compute_static_compression(percent, uncompressed, compressed));
         }
 
         /// <summary>
