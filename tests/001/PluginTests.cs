@@ -1,6 +1,6 @@
 /*
- * Jobs 1 to 3: the two plug-in dialogs driven the way their owner drives them, and the example
- * program run with its dialogs answered from a timer.
+ * The two plug-in dialogs driven the way their owner drives them, and the example program run
+ * with its dialogs answered from a timer.
  */
 using System;
 using System.IO;

@@ -116,7 +116,7 @@ namespace tests002
         // --- the jobs
 
         [Test]
-        public void Job16_FileNewOpenSaveAndExitPrompts()
+        public void FileNewOpenSaveAndExitPrompts()
         {
             string p = Tmp("a.kfg");
             StringAssert.Contains("No file loaded", f.Text);
@@ -159,7 +159,7 @@ namespace tests002
         }
 
         [Test]
-        public void Job17_Materials()
+        public void Materials()
         {
             ListBox list = Lb("listMaterials");
             H("button7"); H("button7");
@@ -230,7 +230,7 @@ namespace tests002
         }
 
         [Test]
-        public void Job18_CamerasAndVcCameras()
+        public void CamerasAndVcCameras()
         {
             TabControl tabs = G<TabControl>("tabControl1");
             ListBox list = Lb("listCameras");
@@ -311,7 +311,7 @@ namespace tests002
         [TestCase("button44", "button46", "button47_Click_1", "button50_Click_1", "button45", "listWeights", "textWeightNumber", "textWeightWeight", "station")]
         [TestCase("button54", "button56", "button57", "button58", "button55", "listExits", "textExitNumber", "textExitSpeed", "exit")]
         [TestCase("button64", "button66", "button67", "button68", "button65", "listSmoke", "textSmokeNumber", "textSmokeX", "smoke")]
-        public void Jobs19to23_NumberedItems(string add, string edit, string set, string cancel, string remove,
+        public void NumberedItems(string add, string edit, string set, string cancel, string remove,
             string listName, string number, string value, string kind)
         {
             ListBox list = Lb(listName);
@@ -361,7 +361,7 @@ namespace tests002
 
         [TestCase("button59", "button61", "button62", "button63", "button60", "listFuel", "comboTankType", "textTankUsable")]
         [TestCase("button69", "button71", "button72", "button73", "button70", "listBallast", "comboBallastType", "textBallastCapacity")]
-        public void Jobs24and25_TanksByType(string add, string edit, string set, string cancel, string remove,
+        public void TanksByType(string add, string edit, string set, string cancel, string remove,
             string listName, string typeCombo, string value)
         {
             ListBox list = Lb(listName);
@@ -406,7 +406,7 @@ namespace tests002
         }
 
         [Test]
-        public void Job26_GlobalSettingsSavedWithFile()
+        public void GlobalSettingsSavedWithFile()
         {
             string p = Tmp("g.kfg");
             Co("comboGearSystem").SelectedIndex = 1;
@@ -441,7 +441,7 @@ namespace tests002
         }
 
         [Test]
-        public void Job27_ImportPartsAndMaterialsFromX()
+        public void ImportPartsAndMaterialsFromX()
         {
             string x = Tmp("m.x");
             File.WriteAllLines(x, new[] {
@@ -479,7 +479,7 @@ namespace tests002
         }
 
         [Test]
-        public void Job28_RecoverySnapshotAfterEachSet()
+        public void RecoverySnapshotAfterEachSet()
         {
             string target = Tmp("where.kfg");
             S("open_path", target);
