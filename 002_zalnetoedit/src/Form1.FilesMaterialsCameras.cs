@@ -652,15 +652,15 @@ namespace zalneto_edit
         /// </summary>
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int r;
+            DialogResult r;
 
             if (file_loaded != 0)
             {
-                r = (int)(System.Windows.Forms.MessageBox.Show(
+                r = System.Windows.Forms.MessageBox.Show(
                     "Unsaved changes will be lost. Open new file?",
-                    "Open file warning", System.Windows.Forms.MessageBoxButtons.OKCancel));
+                    "Open file warning", System.Windows.Forms.MessageBoxButtons.OKCancel);
 
-                if (r == (int)DialogResult.Cancel)
+                if (r == DialogResult.Cancel)
                     return;
             }
             file_loaded = 1;
@@ -749,8 +749,8 @@ namespace zalneto_edit
         {
             if (file_loaded != 0)
             {
-                if ((int)(System.Windows.Forms.MessageBox.Show("Unsaved changes will be lost. Exit?",
-                    "Exit ZalneTo_Edit?", System.Windows.Forms.MessageBoxButtons.OKCancel)) == (int)DialogResult.OK)
+                if (System.Windows.Forms.MessageBox.Show("Unsaved changes will be lost. Exit?",
+                    "Exit ZalneTo_Edit?", System.Windows.Forms.MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     cleanup();
                 }
@@ -787,10 +787,10 @@ namespace zalneto_edit
             // Save is disabled only once the user confirms, so Cancel leaves it as it was.
             // The prompt appears whether or not file_loaded is set, and file_loaded is not changed
             // here.
-            int r;
-            r = (int)(System.Windows.Forms.MessageBox.Show("Unsaved changes will be lost. Are you sure?",
-                "Start a new file", System.Windows.Forms.MessageBoxButtons.OKCancel));
-            if (r == (int)DialogResult.OK)
+            DialogResult r;
+            r = System.Windows.Forms.MessageBox.Show("Unsaved changes will be lost. Are you sure?",
+                "Start a new file", System.Windows.Forms.MessageBoxButtons.OKCancel);
+            if (r == DialogResult.OK)
             {
                 this.saveToolStripMenuItem.Enabled = false;
                 cleanall();
