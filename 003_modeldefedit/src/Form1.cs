@@ -134,11 +134,7 @@ namespace modeldef_edit
 
             set_window_title();
 
-            int partnum = 0;
-
             string partsdefpath = Path.Combine(path, "partdefsdata.txt");
-
-            System.Collections.ArrayList s1deflist = new System.Collections.ArrayList();
 
             StreamWriter writefile = null;
 
@@ -288,7 +284,7 @@ namespace modeldef_edit
         private void update_anim_list()
         {
             listBox1.Items.Clear();
-            int count = populate_animation_list_complete();
+            populate_animation_list_complete();
         }
 
         /// <summary>
@@ -345,8 +341,6 @@ namespace modeldef_edit
         {
             int num_parts;
 
-            string pathname;
-
             XmlNodeList parts = null;
 
             num_parts = 0;
@@ -397,12 +391,10 @@ namespace modeldef_edit
         {
             int num_parts;
 
-            string pathname;
-
             XmlNodeList parts = null;
             XmlElement anim_element;
 
-            string temp1, temp2, temp3;
+            string temp2, temp3;
 
             num_parts = 0;
 
@@ -462,8 +454,6 @@ namespace modeldef_edit
         {
             int num_parts;
 
-            string pathname;
-
             XmlNodeList parts = null;
             XmlNode node;
 
@@ -501,8 +491,6 @@ namespace modeldef_edit
         private int populate_animation_list_standardonly()
         {
             int num_parts;
-
-            string pathname;
 
             XmlNodeList parts = null;
             XmlNode node;
@@ -1177,7 +1165,6 @@ namespace modeldef_edit
             string s;
             char[] bad;
 
-            XmlElement anim_element = null;
             XmlNode replace, current;
 
             string pathname;
@@ -1201,8 +1188,6 @@ namespace modeldef_edit
 
             current = null;
             replace = null;
-
-            anim_element = null;
 
             pathname = null;
 

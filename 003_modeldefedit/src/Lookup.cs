@@ -192,7 +192,6 @@ namespace modeldef_edit
         void lookup_load(List<category> list, string _filename)
         {
             string s;
-            string s1 = null;
             string filename = null;
             category c;
             int a;
