@@ -220,7 +220,7 @@ namespace modeldef_edit
             }
             catch (Exception e)
             {
-                MessageBox.Show(String.Format("XML load error in {0}:\n\n{1}", path, e.Message.ToString()), "Could not load XML document",
+                MessageBox.Show(String.Format("XML load error in {0}:\n\n{1}", path, e.Message), "Could not load XML document",
               System.Windows.Forms.MessageBoxButtons.OK);
                 return;
             }
@@ -314,8 +314,7 @@ namespace modeldef_edit
                 n++;
             }
 
-            string s = ret.ToString();
-            return s;
+            return ret.ToString();
         }
 
 
@@ -471,7 +470,7 @@ namespace modeldef_edit
 
                 // The predicate tests a child element named Type, not the type attribute that the
                 // editor writes.
-                s = string.Format("/ModelInfo/Animation[Type='Sim']");
+                s = "/ModelInfo/Animation[Type='Sim']";
                 node = modeldef.SelectSingleNode(s);
 
                 if (node != null)
@@ -507,7 +506,7 @@ namespace modeldef_edit
                 anim_element = (XmlElement)parts[n];
                 temp = anim_element.GetAttribute("name");
 
-                s = string.Format("/ModelInfo/Animation[Type='Standard']");
+                s = "/ModelInfo/Animation[Type='Standard']";
                 node = modeldef.SelectSingleNode(s);
 
                 if (node != null)
@@ -916,14 +915,12 @@ namespace modeldef_edit
         /// </summary>
         private String rtf_head()
         {
-            String s = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Courier New;}}{\\colortbl ;\\red0\\green0\\blue0;\\red34\\green139\\blue34;}\\viewkind4\\uc1\\pard\\f0\\fs18 ";
-            return s;
+            return "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Courier New;}}{\\colortbl ;\\red0\\green0\\blue0;\\red34\\green139\\blue34;}\\viewkind4\\uc1\\pard\\f0\\fs18 ";
         }
 
         private String rtf_tail()
         {
-            String s = "} ";
-            return s;
+            return "} ";
         }
 
         /// <summary>
@@ -931,8 +928,7 @@ namespace modeldef_edit
         /// </summary>
         private String rtf_newline()
         {
-            String s = "\\par ";
-            return s;
+            return "\\par ";
         }
 
         /// <summary>
@@ -940,13 +936,11 @@ namespace modeldef_edit
         /// </summary>
         private String rtf_black()
         {
-            String s = "\\cf1 ";
-            return s;
+            return "\\cf1 ";
         }
         private String rtf_green()
         {
-            String s = "\\cf2 ";
-            return s;
+            return "\\cf2 ";
         }
 
         /// <summary>
@@ -1348,7 +1342,7 @@ namespace modeldef_edit
                     }
                     catch (Exception E)
                     {
-                        MessageBox.Show(String.Format("XML creation error in {0}:\n\n{1}", pathname, E.Message.ToString()), "Could not create part",
+                        MessageBox.Show(String.Format("XML creation error in {0}:\n\n{1}", pathname, E.Message), "Could not create part",
                                       System.Windows.Forms.MessageBoxButtons.OK);
                         return;
                     }
@@ -1362,7 +1356,7 @@ namespace modeldef_edit
                     }
                     catch (Exception E)
                     {
-                        MessageBox.Show(String.Format("XML creation error:\n\n{0}", E.Message.ToString()), "Could not create part",
+                        MessageBox.Show(String.Format("XML creation error:\n\n{0}", E.Message), "Could not create part",
                                       System.Windows.Forms.MessageBoxButtons.OK);
                         return;
                     }
@@ -1783,7 +1777,7 @@ namespace modeldef_edit
                 }
                 catch (Exception E)
                 {
-                    MessageBox.Show(String.Format("XML remove error in {0}:\n\n{1}", pathname, E.Message.ToString()), "Could not load remove XML element",
+                    MessageBox.Show(String.Format("XML remove error in {0}:\n\n{1}", pathname, E.Message), "Could not load remove XML element",
                                   System.Windows.Forms.MessageBoxButtons.OK);
                     return;
                 }
@@ -1803,7 +1797,7 @@ namespace modeldef_edit
                 }
                 catch (Exception E)
                 {
-                    MessageBox.Show(String.Format("XML remove error in {0}:\n\n{1}", pathname, E.Message.ToString()), "Could not load remove XML element",
+                    MessageBox.Show(String.Format("XML remove error in {0}:\n\n{1}", pathname, E.Message), "Could not load remove XML element",
                                   System.Windows.Forms.MessageBoxButtons.OK);
                     return;
                 }

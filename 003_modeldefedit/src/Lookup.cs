@@ -394,10 +394,8 @@ namespace modeldef_edit
         /// </summary>
         public unsafe DialogResult MyShowDialog(sbyte* _retbox)
         {
-            DialogResult d;
             retbox = _retbox;
-            d = ShowDialog();
-            return d;
+            return ShowDialog();
         }
 
         /// <summary>
