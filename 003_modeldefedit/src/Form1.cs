@@ -136,9 +136,7 @@ namespace modeldef_edit
 
             string partsdefpath = Path.Combine(path, "partdefsdata.txt");
 
-            StreamWriter writefile = null;
-
-            writefile = new StreamWriter(partsdefpath);
+            StreamWriter writefile = new StreamWriter(partsdefpath);
 
             for (int n = 0; n < listBox1.Items.Count; n++)
             {       
@@ -194,9 +192,7 @@ namespace modeldef_edit
         /// </summary>
         private void set_window_title()
         {
-            string title = null;
-
-            title = "Modeldef_Edit (c)2008 Sam Sample (sam.sample@example.com)- Version " + "1.1";
+            string title = "Modeldef_Edit (c)2008 Sam Sample (sam.sample@example.com)- Version " + "1.1";
             if (String.IsNullOrEmpty(modeldef_filename) == true) title += " (New File)";
             else title += " (" + modeldef_filename + ")";
             this.Text = title;
@@ -358,12 +354,9 @@ namespace modeldef_edit
             }
 
             // Grab all PartInfo blocks
-            XmlNodeList partinfoparts;
-            partinfoparts = null;
-
             // Only Name elements that are direct children of root-level PartInfo elements are
             // read; the value is their full InnerText.
-            partinfoparts = modeldef.SelectNodes("/ModelInfo/PartInfo/Name");
+            XmlNodeList partinfoparts = modeldef.SelectNodes("/ModelInfo/PartInfo/Name");
 
             string name = null;
 
@@ -419,10 +412,7 @@ namespace modeldef_edit
             }
 
             // Grab all PartInfo blocks
-            XmlNodeList partinfoparts;
-            partinfoparts = null;
-
-            partinfoparts = modeldef.SelectNodes("/ModelInfo/PartInfo/Name");
+            XmlNodeList partinfoparts = modeldef.SelectNodes("/ModelInfo/PartInfo/Name");
 
             string name = null;
 
@@ -598,7 +588,6 @@ namespace modeldef_edit
 
             StringBuilder tempstring = null;
 
-            s = null;
 
             for (n = 0; n < input.Length; n++)
             {
@@ -647,7 +636,6 @@ namespace modeldef_edit
 
             StringBuilder tempstring = null;
 
-            s = null;
 
             for (n = 0; n < input.Length; n++)
             {
@@ -1088,11 +1076,9 @@ namespace modeldef_edit
         {
             if (using_temp_object == true)
             {
-                int temp_index = 0;
-
                 // FindStringExact ignores case and returns -1 when the placeholder is already
                 // gone.
-                temp_index = listBox1.FindStringExact(temp_object_name);
+                int temp_index = listBox1.FindStringExact(temp_object_name);
 
                 if (temp_index != -1) listBox1.Items.RemoveAt(temp_index);
 
@@ -1392,7 +1378,6 @@ namespace modeldef_edit
                     return;
                 }
 
-                pathname = null;
                 // An existing PartInfo is matched by its Name child text, using the name the part
                 // had when the edit began.
                 pathname = String.Format("/ModelInfo/PartInfo[Name='{0}']", editing_name);
@@ -1863,7 +1848,6 @@ namespace modeldef_edit
             // The new name is chosen against the list as it stands, before anything is added.
             src = get_new_copy_name(listBox1.SelectedItem.ToString());
 
-            temp = null;
             // The PartInfo text is generated rather than copied; only the source's name is
             // referenced.
             temp = string.Format("<PartInfo>\n\t<Name>{0}</Name>\n\t<Copy>{1}</Copy>\n</PartInfo>",  src, listBox1.SelectedItem.ToString());
@@ -1871,7 +1855,6 @@ namespace modeldef_edit
             clear_gui();
 
 
-            pathname = null;
 
             pathname = String.Format("/ModelInfo/Animation[@name=\"{0}\"]", listBox1.SelectedItem.ToString());
             node = modeldef.SelectSingleNode(pathname);
@@ -1945,11 +1928,9 @@ namespace modeldef_edit
             pathname = null;
             anim = null;
 
-            pathname = null;
             s = null;
             src = null;
             src1 = null;
-            anim = null;
             animnode = null;
             partinfonode = null;
             temp = null;
@@ -1969,7 +1950,6 @@ namespace modeldef_edit
             // The name field was filled from the list selection, so it normally holds the source
             // part's name.
             animname = textAnimName.Text;
-            src1 = null;
             if (String.IsNullOrEmpty(richTextBox1.Text) == false)
             {
                 src1 = extract_name_from_partinfo(richTextBox1.Text);
@@ -2005,7 +1985,6 @@ namespace modeldef_edit
                 checkHasPartinfo.Checked = false;
             }
 
-            pathname = null;
             pathname = String.Format("/ModelInfo/Animation[@name=\"{0}\"]", listBox1.SelectedItem.ToString());
             animnode = modeldef.SelectSingleNode(pathname);
 
@@ -2178,8 +2157,6 @@ namespace modeldef_edit
             file = null;
 
             s = null;
-            partinfonode = null;
-            animnode = null;
 
             if (listBox1.SelectedIndex == -1) return;
 
@@ -2244,11 +2221,8 @@ namespace modeldef_edit
         /// </summary>
         private void manualToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fsdsman = null;
-            string def = null;
-
-            fsdsman = "zalneto.pdf";
-            def = "modeldef_edit.pdf";
+            string fsdsman = "zalneto.pdf";
+            string def = "modeldef_edit.pdf";
 
             // Only the first file's existence is checked; the fallback relies on Process.Start
             // throwing when the second is missing.

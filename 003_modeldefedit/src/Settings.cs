@@ -196,8 +196,7 @@ namespace modeldef_edit
         /// </summary>
         void set_config()
         {
-            RegistryKey rk = null;
-            rk = Registry.CurrentUser.CreateSubKey("Software\\ZalneTo\\modeldef_edit");
+            RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\ZalneTo\\modeldef_edit");
 
             // Booleans are stored as integers so that read_config can recognise them by comparing
             // their text with "1".
@@ -222,9 +221,8 @@ namespace modeldef_edit
         /// </summary>
         public void read_config()
         {
-            RegistryKey rk = null;
             string s = null;
-            rk = Registry.CurrentUser.OpenSubKey("Software\\ZalneTo\\modeldef_edit");
+            RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\ZalneTo\\modeldef_edit");
 
             // No key means nothing was ever saved, so highlighting defaults to on, auto-update to
             // off and the folder to empty.
