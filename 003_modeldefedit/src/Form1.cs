@@ -106,16 +106,16 @@ namespace modeldef_edit
 
             if (s2node == null) return;
 
-            XmlElement startup = (XmlElement)s2node;
+            XmlElement anim_element = (XmlElement)s2node;
 
             // GetAttribute returns an empty string for a missing attribute, so a file that spells
             // the attribute in lowercase still supplies the value.
-            string typeparam = startup.GetAttribute("typeParam").ToLower();
-            if (String.IsNullOrEmpty(typeparam)) typeparam = startup.GetAttribute("typeparam").ToLower();
+            string typeparam = anim_element.GetAttribute("typeParam").ToLower();
+            if (String.IsNullOrEmpty(typeparam)) typeparam = anim_element.GetAttribute("typeparam").ToLower();
 
-            string length = startup.GetAttribute("length");
-            string guid = startup.GetAttribute("guid");
-             string type = startup.GetAttribute("type");
+            string length = anim_element.GetAttribute("length");
+            string guid = anim_element.GetAttribute("guid");
+             string type = anim_element.GetAttribute("type");
 
             writefile.WriteLine("");
             // Each entry is a blank line, then the name, a space and a one-line XML snippet.
@@ -934,9 +934,9 @@ namespace modeldef_edit
         /// <summary>
         /// The argument is the full path of the missing word-list file.
         /// </summary>
-        private void spawnerror(string message)
+        private void spawnerror(string path)
         {
-            System.Windows.Forms.MessageBox.Show(string.Format("Failed to load the SDK word list - the file '{0}' is missing.", message), "Error inserting keyword",
+            System.Windows.Forms.MessageBox.Show(string.Format("Failed to load the SDK word list - the file '{0}' is missing.", path), "Error inserting keyword",
                System.Windows.Forms.MessageBoxButtons.OK);
         }
 
