@@ -1822,11 +1822,11 @@ namespace modeldef_edit
 
             string pathname;
 
-            string src;
+            string copy_name;
 
             string temp;
 
-            src = null;
+            copy_name = null;
 
             anim = null;
             node = null;
@@ -1846,11 +1846,11 @@ namespace modeldef_edit
 
 
             // The new name is chosen against the list as it stands, before anything is added.
-            src = get_new_copy_name(listBox1.SelectedItem.ToString());
+            copy_name = get_new_copy_name(listBox1.SelectedItem.ToString());
 
             // The PartInfo text is generated rather than copied; only the source's name is
             // referenced.
-            temp = string.Format("<PartInfo>\n\t<Name>{0}</Name>\n\t<Copy>{1}</Copy>\n</PartInfo>",  src, listBox1.SelectedItem.ToString());
+            temp = string.Format("<PartInfo>\n\t<Name>{0}</Name>\n\t<Copy>{1}</Copy>\n</PartInfo>",  copy_name, listBox1.SelectedItem.ToString());
      
             clear_gui();
 
@@ -1892,7 +1892,7 @@ namespace modeldef_edit
             }
 
 
-            textAnimName.Text = src;
+            textAnimName.Text = copy_name;
             // Set after the Animation fields; the assignment also triggers highlighting.
             richTextBox1.Text = temp;
 
@@ -1921,7 +1921,7 @@ namespace modeldef_edit
 
             string pathname;
 
-            string src, src1;
+            string src, partinfo_name;
 
             string temp;
 
@@ -1930,7 +1930,7 @@ namespace modeldef_edit
 
             s = null;
             src = null;
-            src1 = null;
+            partinfo_name = null;
             animnode = null;
             partinfonode = null;
             temp = null;
@@ -1952,12 +1952,12 @@ namespace modeldef_edit
             animname = textAnimName.Text;
             if (String.IsNullOrEmpty(richTextBox1.Text) == false)
             {
-                src1 = extract_name_from_partinfo(richTextBox1.Text);
+                partinfo_name = extract_name_from_partinfo(richTextBox1.Text);
             }
 
             src = animname;
 
-            if (String.IsNullOrEmpty(animname) == true) src = src1;
+            if (String.IsNullOrEmpty(animname) == true) src = partinfo_name;
 
 
             // Uniqueness is checked against the current list contents.
