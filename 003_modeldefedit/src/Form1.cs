@@ -386,12 +386,12 @@ namespace modeldef_edit
             XmlNodeList parts = null;
             XmlElement anim_element;
 
-            string temp2, temp3;
+            string name_lower, filter_lower;
 
             num_parts = 0;
 
 
-            temp3 = filter.ToLower();
+            filter_lower = filter.ToLower();
 
             // Grab all Animation blocks
             parts = modeldef.SelectNodes("/ModelInfo/Animation");
@@ -400,11 +400,11 @@ namespace modeldef_edit
             for (int n = 0; n < parts.Count; n++)
             {
                 anim_element = (XmlElement)parts[n];
-                temp2 = anim_element.GetAttribute("name").ToLower();
+                name_lower = anim_element.GetAttribute("name").ToLower();
 
                 // string.Contains is ordinal, so lowercasing both sides is what makes the match
                 // ignore case.
-                if (temp2.Contains(temp3))
+                if (name_lower.Contains(filter_lower))
                 {
                     listBox1.Items.Add(anim_element.GetAttribute("name"));
                     num_parts++;
@@ -422,8 +422,8 @@ namespace modeldef_edit
  
                 if (name_not_in_list(name) == true)
                 {                  
-                    temp2 = name.ToLower();
-                   if(temp2.Contains(temp3))
+                    name_lower = name.ToLower();
+                   if(name_lower.Contains(filter_lower))
                     { 
                         listBox1.Items.Add(name);
                         num_parts++;
