@@ -1141,7 +1141,7 @@ namespace modeldef_edit
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {
-            XmlElement new1; 
+            XmlElement new_anim; 
             string s;
             char[] bad;
 
@@ -1289,17 +1289,17 @@ namespace modeldef_edit
             {
                 // A fresh element is built each time; an existing one is replaced below, not
                 // edited in place.
-                new1 = modeldef.CreateElement("Animation");
-                new1.SetAttribute("name", textAnimName.Text);
-                new1.SetAttribute("guid", textAnimGuid.Text);
-                new1.SetAttribute("type", comboAnimType.SelectedItem.ToString());
+                new_anim = modeldef.CreateElement("Animation");
+                new_anim.SetAttribute("name", textAnimName.Text);
+                new_anim.SetAttribute("guid", textAnimGuid.Text);
+                new_anim.SetAttribute("type", comboAnimType.SelectedItem.ToString());
 
                 // Only Sim gets typeParam2 (the name) and a length; for Standard any typed length
                 // is not written.
                 if (comboAnimType.SelectedItem.ToString() == "Sim")
                 {
-                    new1.SetAttribute("typeParam2", textAnimName.Text);
-                    if (String.IsNullOrEmpty(textAnimLength.Text) == false) new1.SetAttribute("length", textAnimLength.Text);
+                    new_anim.SetAttribute("typeParam2", textAnimName.Text);
+                    if (String.IsNullOrEmpty(textAnimLength.Text) == false) new_anim.SetAttribute("length", textAnimLength.Text);
                 }
 
 
@@ -1309,7 +1309,7 @@ namespace modeldef_edit
                 if (checkAnimAutoPlay.Checked == true) s += "AutoPlay";
                 if ((checkAnimAutoPlay.Checked == true) && (checkAnimRandom.Checked == true)) s += ",";
                 if (checkAnimRandom.Checked == true) s += "Random";
-                new1.SetAttribute("typeParam", s);
+                new_anim.SetAttribute("typeParam", s);
 
 
                 // Check for pre-existing nodes
@@ -1324,7 +1324,7 @@ namespace modeldef_edit
                     {
                         // Replacing in place keeps the element's position among the root's
                         // children.
-                        modeldef.DocumentElement.ReplaceChild(new1, current);
+                        modeldef.DocumentElement.ReplaceChild(new_anim, current);
                     }
                     catch (Exception E)
                     {
@@ -1338,7 +1338,7 @@ namespace modeldef_edit
                 {
                     try
                     {
-                        modeldef.DocumentElement.AppendChild(new1);
+                        modeldef.DocumentElement.AppendChild(new_anim);
                     }
                     catch (Exception E)
                     {
@@ -1357,9 +1357,9 @@ namespace modeldef_edit
 
             if (checkHasPartinfo.Checked == true)
             {
-                XmlElement tnew;
+                XmlElement new_partinfo;
 
-                tnew = this.modeldef.CreateElement("PartInfo");
+                new_partinfo = this.modeldef.CreateElement("PartInfo");
 
                 // The element is created here, so only the inner content of the typed block is
                 // parsed.
@@ -1369,7 +1369,7 @@ namespace modeldef_edit
                 {
                     // Setting InnerXml parses the text and throws XmlException when it is not
                     // well-formed, for example when a tag is unclosed.
-                    tnew.InnerXml = s;
+                    new_partinfo.InnerXml = s;
                 }
                 catch (XmlException E)
                 {
@@ -1386,8 +1386,8 @@ namespace modeldef_edit
 
                 // Replace keeps the element's position; otherwise the new block goes at the end of
                 // the root.
-                if (replace != null) modeldef.DocumentElement.ReplaceChild(tnew, replace);
-                else modeldef.DocumentElement.AppendChild(tnew);
+                if (replace != null) modeldef.DocumentElement.ReplaceChild(new_partinfo, replace);
+                else modeldef.DocumentElement.AppendChild(new_partinfo);
             }
 
             if (checkHasAnimation.Checked == true) s = textAnimName.Text;
