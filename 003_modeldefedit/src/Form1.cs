@@ -1721,7 +1721,7 @@ namespace modeldef_edit
         /// </summary>
         private void textFilterTerm_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Return))
+            if (e.KeyCode == Keys.Return)
             {
                 begin_part_filter();
                 e.Handled = true;
