@@ -947,11 +947,6 @@ namespace modeldef_edit
         private void button2_Click(object sender, EventArgs e)
         {
             string varpath, helppath, eventpath, unitspath;
-  
-            varpath = null;
-            helppath = null;
-            eventpath = null;
-            unitspath = null;
 
             varpath = Path.Combine(System.Windows.Forms.Application.StartupPath, "variables.txt");
             eventpath = Path.Combine(System.Windows.Forms.Application.StartupPath, "eventids.txt");
