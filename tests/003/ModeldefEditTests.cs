@@ -1,6 +1,6 @@
 /*
- * Jobs 4 to 15 of Modeldef_Edit, each driven through Form1 as Program.Main builds it, then the
- * rules those jobs rest on: OK's checks, the filter, the keyword files and the save refusals.
+ * What Modeldef_Edit does, each driven through Form1 as Program.Main builds it, then the rules
+ * that rests on: OK's checks, the filter, the keyword files and the save refusals.
  */
 using System;
 using System.Collections.Generic;
@@ -36,7 +36,7 @@ namespace tests003
 		object Settings { get { return H.Get(f, "mysettings"); } }
 
 		[Test]
-		public void J04_OpenFromArgsAndFileMenu_ListsSortedNames_ReportsLoadError()
+		public void OpenFromArgsAndFileMenu_ListsSortedNames_ReportsLoadError()
 		{
 			CollectionAssert.AreEqual(new[] { "c_gear", "l_aileron", "needle_airspeed" }, H.Items(f));
 			StringAssert.EndsWith("(" + path + ")", f.Text);
@@ -54,7 +54,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J05_Select_FillsAnimationFields_AndShowsPartInfoHighlighted()
+		public void Select_FillsAnimationFields_AndShowsPartInfoHighlighted()
 		{
 			H.Select(f, "l_aileron");
 			Assert.AreEqual("100", Ctl<TextBox>("textAnimLength").Text);
@@ -75,7 +75,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J06_EditOk_WritesThePart_Cancel_DropsTheEdit()
+		public void EditOk_WritesThePart_Cancel_DropsTheEdit()
 		{
 			Edit("c_gear");
 			Assert.IsTrue(Ctl<Panel>("panelEditor").Enabled);
@@ -110,7 +110,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J06_OkChecks_RefuseTheEditWithTheirMessage()
+		public void OkChecks_RefuseTheEditWithTheirMessage()
 		{
 			var cases = new Dictionary<string, Action>();
 			cases["illegal charaters"] = () => Ctl<TextBox>("textAnimName").Text = "c@gear";
@@ -150,7 +150,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J07_NewPart_Copy_Duplicate_ByButtonAndContextMenu()
+		public void NewPart_Copy_Duplicate_ByButtonAndContextMenu()
 		{
 			H.Click(f, "button1_Click_1");
 			Assert.AreEqual("NewPart_000", Ctl<TextBox>("textAnimName").Text);
@@ -187,7 +187,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J08_Remove_AsksThenDropsBothBlocks()
+		public void Remove_AsksThenDropsBothBlocks()
 		{
 			H.Select(f, "c_gear");
 			H.Modal(() => H.Click(f, "button10_Click"), H.Cancel);
@@ -203,7 +203,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J09_Filter_ByEnterOrButton_ShowAllRestores()
+		public void Filter_ByEnterOrButton_ShowAllRestores()
 		{
 			Ctl<TextBox>("textFilterTerm").Text = "AIL";
 			H.Call(f, "textFilterTerm_KeyDown", null, new KeyEventArgs(Keys.Return));
@@ -222,7 +222,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J09_Filter_EmptyTermKeepsTheList_OtherKeysDoNothing()
+		public void Filter_EmptyTermKeepsTheList_OtherKeysDoNothing()
 		{
 			Ctl<TextBox>("textFilterTerm").Text = "_";
 			H.Click(f, "buttonFilterList_Click");
@@ -238,7 +238,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J10_Save_SaveAs_AndPartsFileWithAutoUpdate()
+		public void Save_SaveAs_AndPartsFileWithAutoUpdate()
 		{
 			H.Select(f, "l_aileron");
 			H.Modal(() => H.Click(f, "button10_Click"), H.Ok);
@@ -261,7 +261,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J10_SaveRefusals_NoPartsFolderOrEmptyDocument()
+		public void SaveRefusals_NoPartsFolderOrEmptyDocument()
 		{
 			((CheckBox)H.Get(Settings, "checkModifyFSDS")).Checked = true;
 			H.Select(f, "l_aileron");
@@ -281,7 +281,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J11_Settings_KeptInTheUserRegistryForTheNextRun()
+		public void Settings_KeptInTheUserRegistryForTheNextRun()
 		{
 			const string key = "Software\\ZalneTo\\modeldef_edit";
 			// The first missing key on the path is removed afterwards; an existing key gets its values back.
@@ -340,7 +340,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J12_KeywordLookup_InsertsAtTheCaret_ClosingInsertsNothing()
+		public void KeywordLookup_InsertsAtTheCaret_ClosingInsertsNothing()
 		{
 			string missing = Path.Combine(Application.StartupPath, "variables.txt");
 			Assume.That(!File.Exists(missing));
@@ -361,7 +361,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J12_KeywordFiles_SectionsUpToTheFirstBlankLine_ShippedListsParseWhole()
+		public void KeywordFiles_SectionsUpToTheFirstBlankLine_ShippedListsParseWhole()
 		{
 			string file = Path.Combine(H.NewDir(), "words.txt");
 			File.WriteAllText(file, "[Gear] \nGEAR LEFT POSITION\n[Lights]\nLIGHT NAV\n  LIGHT TAXI \n\n[After]\nLOST\n");
@@ -389,7 +389,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J13_Extract_OpensATempFileInTheEditor()
+		public void Extract_OpensATempFileInTheEditor()
 		{
 			string dir = H.NewDir(), got = Path.Combine(dir, "got.txt"), ed = Path.Combine(dir, "my editor.sh");
 			File.WriteAllText(ed, "#!/bin/sh\ncp \"$1\" \"" + got + "\"\n");
@@ -417,7 +417,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J14_PartInfoHelpers_Template_NameAndLength_SaveLoad_Guid()
+		public void PartInfoHelpers_Template_NameAndLength_SaveLoad_Guid()
 		{
 			Edit("l_aileron");
 			Ctl<CheckBox>("checkHasPartinfo").Checked = true;
@@ -454,7 +454,7 @@ namespace tests003
 		}
 
 		[Test]
-		public void J15_HelpMenu_RunsItsPaths_ExitAsksAndRemovesTheTempFile()
+		public void HelpMenu_RunsItsPaths_ExitAsksAndRemovesTheTempFile()
 		{
 			string cwd = Environment.CurrentDirectory;
 			Environment.CurrentDirectory = H.NewDir();
